@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using FMAConfigurator.Protocol.Parsing;
+
+namespace FMAConfigurator.Protocol.Parsing
+{
+	/// <summary>
+	/// Registers one SMS event parser for each event id from 0 to 141.
+	/// </summary>
+	internal static class GlobalProfileExtensions
+	{
+		private const int SmsEventNum = 142;
+
+		public static IList<IGlobalProfileResponse> AddSmsEventsResponses(this IList<IGlobalProfileResponse> globalProfileResponses)
+		{
+			for(int i = 0; i < SmsEventNum; i++)
+			{
+				globalProfileResponses.Add(new GlobalProfileResponseSmsEvent(i));	
+			}
+
+			return globalProfileResponses;
+		}
+	}
+}

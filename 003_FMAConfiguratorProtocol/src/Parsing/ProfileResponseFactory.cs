@@ -1,0 +1,38 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+
+namespace FMAConfigurator.Protocol.Parsing
+{
+    /// <summary>
+    /// Builds one instance of every concrete type that implements T, across all assemblies loaded
+    /// in the current domain.
+    /// </summary>
+    internal class ProfileResponseFactory<T> where T : IResponsePacket
+    {
+        public IList<T> GetProfileResponses(IList<object> constructorArguments = null)
+        {
+            var targetType = typeof(T);
+
+            // The constructor is looked up by the exact runtime types of the arguments. Passing
+            // null selects the parameterless constructor.
+            var types = constructorArguments == null
+                            ? Type.EmptyTypes
+                            : constructorArguments.Select(a => a.GetType()).ToArray();
+
+            var values = constructorArguments == null ? null : constructorArguments.ToArray();
+
+            var packets = AppDomain.CurrentDomain.GetAssemblies()
+                .SelectMany(s => s.GetTypes())
+                .Where(p => targetType.IsAssignableFrom(p) && !p.IsInterface && !p.IsAbstract)
+                .Select(x => x.GetConstructor(types))
+                .Where(x => x != null)
+                .Select(x => x.Invoke(values))
+                .Cast<T>()
+                .ToList();
+
+            return packets;
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System.Text.RegularExpressions;
+using FMAConfigurator.Common;
+
+namespace FMAConfigurator.Protocol.Parsing
+{
+    /// <summary>
+    /// Overspeeding scenario: two flags and a maximum speed.
+    /// </summary>
+    internal class ProfileResponseOverSpeeding : FillProfileBase, IProfileResponse
+    {
+        private static readonly Regex ScenariosRegex =
+            new Regex(
+                "P:SScenOvspd:(?<overSpeedingEnable>\\d),(?<overSpeedingDoutControl>\\d),(?<allowedSpeed>\\d+)" + '\r',
+                RegexOptions.CultureInvariant | RegexOptions.Compiled);
+
+        /// <summary>
+        /// Each fill adds a new row rather than replacing an existing one.
+        /// </summary>
+        public override void FillProfile(Profile profile)
+        {
+            var scenarios = profile.OverSpeeding.NewOverSpeedingRow();
+            scenarios.ProfileId = profile.CurrentProfileId;
+            scenarios.OverSpeedingEnable = byte.Parse(ResponseMatch.Groups["overSpeedingEnable"].Value,
+                                                      System.Globalization.NumberStyles.Integer,
+                                                      Globalization.FormatProvider);
+            scenarios.OverSpeedingDoutControl = byte.Parse(ResponseMatch.Groups["overSpeedingDoutControl"].Value,
+                                                           System.Globalization.NumberStyles.Integer,
+                                                           Globalization.FormatProvider);
+            // The speed is unbounded \d+, so anything above 65535 throws OverflowException.
+            scenarios.MaxAllowedSpeed = ushort.Parse(ResponseMatch.Groups["allowedSpeed"].Value,
+                                               System.Globalization.NumberStyles.Integer,
+                                               Globalization.FormatProvider);
+            profile.OverSpeeding.AddOverSpeedingRow(scenarios);
+        }
+
+        public override string DefaultValue
+        {
+            get { return string.Format("P:SScenOvspd:0,0,0"); }
+        }
+
+        public override Regex ResponseRegex
+        {
+            get { return ScenariosRegex; }
+        }
+    }
+}

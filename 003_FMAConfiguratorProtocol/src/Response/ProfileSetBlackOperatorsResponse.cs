@@ -1,0 +1,26 @@
+using System;
+using System.Text.RegularExpressions;
+using FMAConfigurator.Protocol.Parsing;
+
+namespace FMAConfigurator.Protocol.Response
+{
+	/// <summary>
+	/// Matches the parser's confirmation that the black operator list was processed.
+	/// </summary>
+	internal class ProfileSetBlackOperatorsResponse : ResponsePacketBase
+	{
+		public override Regex ResponseRegex
+		{
+			get { return SetProfileResponseRegex; }
+		}
+
+		public override String Response
+		{
+			get { return ResponseMatch.Value; }
+		}
+
+		private static readonly Regex SetProfileResponseRegex = new Regex(
+			@"\[PARAM\.PARSER\]\->SBLACKOPERATOR processed" + "\r",
+			RegexOptions.Compiled);
+	}
+}
