@@ -16,7 +16,7 @@ namespace FMAConfigurator.Protocol.Parsing
             get { return ResponseMatch.Value; }
         }
 
-        public abstract void FillProfile(Common.Profile profile);
+        public abstract void FillProfile(FMAConfigurator.Common.Profile profile);
         public abstract string DefaultValue { get; }
     }
 }

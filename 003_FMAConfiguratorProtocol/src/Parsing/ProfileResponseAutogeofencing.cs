@@ -35,9 +35,7 @@ namespace FMAConfigurator.Protocol.Parsing
 
 	    public override string DefaultValue 
 	    {
-		    // The default has eight fields, while the regex reads only seven and needs CR right
-		    // after the seventh, so the default line does not match this pattern.
-		    get { return string.Format("P:SAutogeofence:0,0,60,1,2,100,0,0{0}", "\r"); }
+		    get { return string.Format("P:SAutogeofence:0,0,60,1,2,100,0{0}", "\r"); }
 	    }
 
         private static readonly Regex AutoGeofenceRegex = new Regex(

@@ -28,14 +28,14 @@ namespace FMAConfigurator.Protocol.Parsing
         }
 
         /// <summary>
-        /// Starts with "0" and then appends ",0" fifty times.
+        /// Starts with "0" and then appends ",0" forty-nine times, fifty codes in all.
         /// </summary>
         public override string DefaultValue
         {
             get
             {
                 var defaultCodes = string.Empty;
-                for (int i = 0; i < 50; i++)
+                for (int i = 1; i < 50; i++)
                 {
                     defaultCodes += ",0";
                 }

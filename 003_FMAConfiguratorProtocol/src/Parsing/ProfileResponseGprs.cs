@@ -2,8 +2,6 @@ using System;
 using System.Text.RegularExpressions;
 using FMAConfigurator.Protocol.Common;
 using FMAConfigurator.Common;
-using FMAConfigurator.Common.DTO;
-using FMAConfigurator.Common.DataSets;
 
 namespace FMAConfigurator.Protocol.Parsing
 {
@@ -55,7 +53,7 @@ namespace FMAConfigurator.Protocol.Parsing
         public override string DefaultValue
         {
             // Factory reply: disabled, empty texts, port 0 and protocol 0.
-            get { return string.Format("P:SGprs:0,,,,,,0,0,,,{0}", ProtocolConstants.EndOfPacketMark); }
+            get { return string.Format("P:SGprs:0,,,,,,0,0,0,{0}", ProtocolConstants.EndOfPacketMark); }
         }
     }
 }

@@ -49,7 +49,7 @@ namespace FMAConfigurator.Protocol.Parsing
         /// </summary>
         public override string DefaultValue
         {
-            get { return string.Format("P:SScenGreen:0,0,0.25,0.35,0.30"); }
+            get { return string.Format("P:SScenGreen:0,0,0.25,0.35,0.30,0{0}", '\r'); }
         }
 
         public override Regex ResponseRegex

@@ -37,7 +37,7 @@ namespace FMAConfigurator.Protocol.Parsing
 
         public override string DefaultValue
         {
-            get { return string.Format("P:SScenImmo:0,0,0,0"); }
+            get { return string.Format("P:SScenImmo:0,0,0,0{0}", '\r'); }
         }
 
         public override Regex ResponseRegex

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using FMAConfigurator.Protocol.Common;
 using FMAConfigurator.Common;
-using FMAConfigurator.Common.DTO;
-using FMAConfigurator.Common.DataSets;
 
 namespace FMAConfigurator.Protocol.Parsing
 {

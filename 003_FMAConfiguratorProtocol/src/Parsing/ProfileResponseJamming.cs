@@ -42,7 +42,7 @@ namespace FMAConfigurator.Protocol.Parsing
         /// </summary>
         public override string DefaultValue
         {
-            get { return string.Format("P:SScenJamm:0,0,0,60,0"); }
+            get { return string.Format("P:SScenJamm:0,0,0,60,0{0}", '\r'); }
         }
 
         public override Regex ResponseRegex

@@ -93,9 +93,8 @@ namespace FMAConfigurator.Protocol.Parsing
                     defaultLvCanData = defaultLvCanData + "0,0,0,0,10,";
                 }
 
-                // The trailing comma is removed. No comma is placed after "0,0", so the first
-                // element is joined directly onto it.
-                return string.Format("P:LVCAN:0,0{0}{1}", (defaultLvCanData.Remove(defaultLvCanData.Length - 1, 1)), '\r');
+                // The trailing comma is removed.
+                return string.Format("P:LVCAN:0,0,{0}{1}", (defaultLvCanData.Remove(defaultLvCanData.Length - 1, 1)), '\r');
             }
         }
 

@@ -35,7 +35,7 @@ namespace FMAConfigurator.Protocol.Parsing
 
         public override string DefaultValue
         {
-            get { return string.Format("P:SScenOvspd:0,0,0"); }
+            get { return string.Format("P:SScenOvspd:0,0,0{0}", '\r'); }
         }
 
         public override Regex ResponseRegex

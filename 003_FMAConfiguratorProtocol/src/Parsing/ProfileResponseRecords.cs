@@ -3,8 +3,6 @@ using System.Text.RegularExpressions;
 using FMAConfigurator.Protocol.Common;
 using FMAConfigurator.Common;
 using FMAConfigurator.Protocol.Response;
-using FMAConfigurator.Common.DTO;
-using FMAConfigurator.Common.DataSets;
 
 namespace FMAConfigurator.Protocol.Parsing
 {

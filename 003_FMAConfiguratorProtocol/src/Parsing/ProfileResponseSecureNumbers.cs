@@ -1,8 +1,6 @@
 using System.Text.RegularExpressions;
 using FMAConfigurator.Protocol.Common;
 using FMAConfigurator.Common;
-using FMAConfigurator.Common.DTO;
-using FMAConfigurator.Common.DataSets;
 
 namespace FMAConfigurator.Protocol.Parsing
 {

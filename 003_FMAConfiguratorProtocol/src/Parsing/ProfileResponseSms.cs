@@ -3,8 +3,6 @@ using System.Globalization;
 using System.Text.RegularExpressions;
 using FMAConfigurator.Protocol.Common;
 using FMAConfigurator.Common;
-using FMAConfigurator.Common.DTO;
-using FMAConfigurator.Common.DataSets;
 
 namespace FMAConfigurator.Protocol.Parsing
 {
@@ -45,7 +43,7 @@ namespace FMAConfigurator.Protocol.Parsing
             get
             {
                 // Factory reply: disabled, timeout 0, empty login and password.
-                return string.Format("P:SSms:0,0,,,{0}", ProtocolConstants.EndOfPacketMark);
+                return string.Format("P:SSms:0,0,,{0}", ProtocolConstants.EndOfPacketMark);
             }
         }
 

@@ -28,7 +28,7 @@ namespace FMAConfigurator.Protocol.Parsing
 
         public override string DefaultValue
         {
-            get { return string.Format("P:SScenIbtDetect:0,0"); }
+            get { return string.Format("P:SScenIbtDetect:0,0{0}", '\r'); }
         }
 
         public override Regex ResponseRegex

@@ -1,0 +1,7 @@
+namespace FMAConfigurator.Protocol.Common
+{
+    internal static class ProtocolConstants
+    {
+        public const string EndOfPacketMark = "\r";
+    }
+}
