@@ -15,7 +15,7 @@ namespace FMAConfigurator.Configuration
 			InitializeComponent();
 
 			// Materialized once so the same instances are subscribed to and later bound.
-			var elements = IoElementUserControlFactory.Create(IoGroup.Basic).ToArray();
+			var elements = IoElementUserControlFactory.Create(IoGroup.BaseIo).ToArray();
 			_ioListUserControl = new IoListUserControl(elements);
 			elementHost.Child = _ioListUserControl;
 			// Forces the host control to be created now, before it is first shown.

@@ -112,9 +112,7 @@ namespace FMAConfigurator.Configuration
             SetDataBindings(cbRsTimestamp, x => x.Checked, x => x.System, x => x.RsTimestampEnable);
 
             // Slot controls depend on the profile just bound, so they are filled after binding.
-            // The timeout state depends on both bound modes.
             SetRsSensorControls();
-            SetDataLinkTimeout();
         }
 
         public override void EndEdit()
@@ -284,27 +282,16 @@ namespace FMAConfigurator.Configuration
             }
 
             garminSettingsGroupBox.Enabled = Rs232Mode == RS232Mode.Garmin;
-            tcpBinarySettingsGroupBox.Enabled = Rs232Mode == RS232Mode.Codec12 ||
-                                                Rs232Mode == RS232Mode.TrackerProtocol;
+            tcpBinarySettingsGroupBox.Enabled = Rs232Mode == RS232Mode.TcpBinary ||
+                                                Rs232Mode == RS232Mode.TcpBinaryBuffer;
 
             ChangeBaudRateRS232(Rs232Mode, rs232BaudrateComboBox);
 
             switch (Rs232Mode)
             {
-                case RS232Mode.Modbus:
-                case RS232Mode.DynamicNavigation:
-                    // These modes force a parity choice by index, so the order of RsParity in the
-                    // list matters.
-                    rs232ParityComboBox.SelectedIndex = 1;
-                    rs232ParityComboBox.Enabled = true;
-                    cbRsTimestamp.Enabled = false;
-                    cbRsTimestamp.Checked = false;
-                    break;
-
-                case RS232Mode.RawNmeaGga:
-                case RS232Mode.Codec12:
-                case RS232Mode.RawNmeaNonGga:
-                case RS232Mode.TrackerProtocol:
+                case RS232Mode.Nmea:
+                case RS232Mode.TcpBinary:
+                case RS232Mode.TcpBinaryBuffer:
                     rs232ParityComboBox.Enabled = true;
                     cbRsTimestamp.Enabled = true;
                     break;
@@ -317,7 +304,6 @@ namespace FMAConfigurator.Configuration
                     break;
             }
 
-            SetDataLinkTimeout();
             // Stored last so a rejected change can roll back to the mode that was in force before
             // it.
             _lastRs232Mode = Rs232Mode;
@@ -337,46 +323,16 @@ namespace FMAConfigurator.Configuration
                 Rs485Mode = _lastRs485Mode;
             }
 
-            rs485LlsSensorsTableLayoutPanel.Enabled = Rs485Mode == RS485Mode.Lls;
+            rs485LlsSensorsTableLayoutPanel.Enabled = Rs485Mode == RS485Mode.LLS;
 
             ChangeBaudRateRS485(Rs485Mode, rs485BaudrateComboBox);
 
-            SetDataLinkTimeout();
             _lastRs485Mode = Rs485Mode;
         }
 
         /// <summary>
-        /// Does nothing until both mode boxes hold a value, because during binding one side may
-        /// still be empty. If the record panel is not loaded, the flag is not applied.
-        /// </summary>
-        private void SetDataLinkTimeout()
-        {
-            var rs232Mode = rs232ModeComboBox.GetValue<RS232Mode?>();
-            var rs485Mode = rs485ModeComboBox.GetValue<RS485Mode?>();
-
-            if (!rs232Mode.HasValue || !rs485Mode.HasValue)
-            {
-                return;
-            }
-
-            var dataLinkTimeoutEnabled =
-                rs232Mode == RS232Mode.Rfid
-                || rs232Mode == RS232Mode.Garmin
-                || rs232Mode == RS232Mode.RawNmeaGga
-                || rs485Mode == RS485Mode.RawCan
-                || rs232Mode == RS232Mode.Codec12
-                || rs485Mode == RS485Mode.Rfid
-                || rs232Mode == RS232Mode.RawNmeaNonGga
-                || rs232Mode == RS232Mode.TrackerProtocol;
-
-            var recordControl = ConfigControlManager.TryGetControl<RecordUserControl>();
-            recordControl?.SetDataLinkTimeout(dataLinkTimeoutEnabled);
-        }
-
-        /// <summary>
         /// Returns true while either mode is unset, so the initial binding never triggers the
-        /// warning. A shared device mode cannot run on both ports. RS-485 RFID needs RS-232 Codec12
-        /// or TrackerProtocol, and RS-485 RawCan needs one of the raw NMEA modes on RS-232.
+        /// warning. The LLS mode cannot run on both ports.
         /// </summary>
         private bool CheckComModesCompatibility()
         {
@@ -388,29 +344,7 @@ namespace FMAConfigurator.Configuration
                 return true;
             }
 
-            if (rs232Mode == RS232Mode.Lls && rs485Mode == RS485Mode.Lls)
-            {
-                return false;
-            }
-
-            if (rs232Mode == RS232Mode.JalterexDevices && rs485Mode == RS485Mode.JalterexDevices)
-            {
-                return false;
-            }
-
-            if (rs232Mode == RS232Mode.Raw && rs485Mode == RS485Mode.Raw)
-            {
-                return false;
-            }
-
-            if (rs485Mode == RS485Mode.Rfid && 
-                rs232Mode != RS232Mode.Codec12 && rs232Mode != RS232Mode.TrackerProtocol)
-            {
-                return false;
-            }
-
-            if (rs485Mode == RS485Mode.RawCan && 
-                rs232Mode != RS232Mode.RawNmeaGga && rs232Mode != RS232Mode.RawNmeaNonGga)
+            if (rs232Mode == RS232Mode.LLS && rs485Mode == RS485Mode.LLS)
             {
                 return false;
             }
@@ -428,26 +362,16 @@ namespace FMAConfigurator.Configuration
 
             switch (mode)
             {
-                case RS232Mode.JalterexDevices:
-                    baudRateComboBox.SelectedValue = (byte) RsBaudrate.B115200;
-                    baudRateComboBox.Enabled = false;
+                case RS232Mode.LLS:
+                    baudRateComboBox.SelectedValue = (byte) RsBaudrate.Baud_19200;
                     break;
 
-                case RS232Mode.Lls:
-                    baudRateComboBox.SelectedValue = (byte) RsBaudrate.B19200;
-                    break;
-
-                case RS232Mode.Rfid:
-                case RS232Mode.Modbus:
-                    baudRateComboBox.SelectedValue = (byte) RsBaudrate.B57600;
-                    break;
-
-                case RS232Mode.DynamicNavigation:
-                    baudRateComboBox.SelectedValue = (byte) RsBaudrate.B9600;
+                case RS232Mode.RFID:
+                    baudRateComboBox.SelectedValue = (byte) RsBaudrate.Baud_57600;
                     break;
 
                 case RS232Mode.Garmin:
-                    baudRateComboBox.SelectedValue = (byte) RsBaudrate.B9600;
+                    baudRateComboBox.SelectedValue = (byte) RsBaudrate.Baud_9600;
                     baudRateComboBox.Enabled = false;
                     break;
             }
@@ -459,13 +383,8 @@ namespace FMAConfigurator.Configuration
 
             switch (mode)
             {
-                case RS485Mode.JalterexDevices:
-                    baudRateComboBox.SelectedValue = (byte) RsBaudrate.B115200;
-                    baudRateComboBox.Enabled = false;
-                    break;
-
-                case RS485Mode.Lls:
-                    baudRateComboBox.SelectedValue = (byte) RsBaudrate.B19200;
+                case RS485Mode.LLS:
+                    baudRateComboBox.SelectedValue = (byte) RsBaudrate.Baud_19200;
                     break;
             }
         }

@@ -7,9 +7,7 @@ using FMAConfigurator.Common.Enums;
 using FMAConfigurator.Common.InputOutput;
 using FMAConfigurator.Common.Extensions;
 using FMAConfigurator.Configuration.Extensions;
-using FMAConfigurator.Configuration.IO;
 using FMAConfigurator.Configuration.Properties;
-using FMAConfigurator.Protocol.Features.Generations;
 using AutoGeofencingDataTable = FMAConfigurator.Common.Profile.AutoGeofencingDataTable;
 using AutoGeofencingRow = FMAConfigurator.Common.Profile.AutoGeofencingRow;
 
@@ -356,9 +354,9 @@ namespace FMAConfigurator.Configuration.FeaturesControls
         /// The byte values are what gets bound to the Active column, so Disable must stay 0 and
         /// Enable must stay 1 for CheckEnable to read them correctly.
         /// </summary>
-        private static readonly KeyValuePair<string, byte>[] AutoGeofencingStatus = new[]{
-         new KeyValuePair<string, byte>(Resources.Disable, 0),
-         new KeyValuePair<string, byte>(Resources.Enable, 1)
+        private static readonly KeyValuePair<byte, string>[] AutoGeofencingStatus = new[]{
+         new KeyValuePair<byte, string>(0, Resources.Disable),
+         new KeyValuePair<byte, string>(1, Resources.Enable)
         };
         
     }

@@ -9,7 +9,6 @@ using FMAConfigurator.Common.Hardware;
 using FMAConfigurator.Common.InputOutput;
 using FMAConfigurator.Configuration.Properties;
 using FMAConfigurator.Protocol.CAN;
-using FMAConfigurator.Protocol.InputOutput;
 using Resources = FMAConfigurator.Configuration.Properties.Resources;
 
 namespace FMAConfigurator.Configuration.GSMControls
@@ -25,10 +24,9 @@ namespace FMAConfigurator.Configuration.GSMControls
         {
             InitializeComponent();
             Localize();
-            // Positions in this list drive SetSMSEventVisibilty. Skipping SHAFT_ROTATIONS and
-            // sorting by enum value fixes them, so any enum change shifts which entries get
-            // hidden.
-            SmsEvents = Enum.GetValues(typeof(IoType)).Cast<IoType>().Except(new[] {IoType.SHAFT_ROTATIONS}).
+            // Positions in this list drive SetSMSEventVisibilty. Sorting by enum value fixes
+            // them, so any enum change shifts which entries get hidden.
+            SmsEvents = Enum.GetValues(typeof(IoType)).Cast<IoType>().
                           OrderBy(x => x).Select(x => new SmsEvent(x, x.ResourceString())).ToList();
             HardwareRevision.Instance.HardwareRevisionChanged += OnHardwareRevisionChanged;
             AllCanVersion.Instance.AllCanModeChanged += AllCanModeChanged;
@@ -36,10 +34,10 @@ namespace FMAConfigurator.Configuration.GSMControls
 
         private void Localize()
         {
-            DescriptionTextBlock.Text = Resources.Description;
-            EnableTextBlock.Text = Resources.Enable;
-            NumberTextBlock.Text = Resources.SmsNumber;
-            SmsTextTextBlock.Text = Resources.SmsText;
+            DescriptionTextBlock.Text = Properties.Resources.Description;
+            EnableTextBlock.Text = Properties.Resources.Enable;
+            NumberTextBlock.Text = Properties.Resources.SmsNumber;
+            SmsTextTextBlock.Text = Properties.Resources.SmsText;
         }
 
         public List<SmsEvent> SmsEvents
@@ -106,7 +104,7 @@ namespace FMAConfigurator.Configuration.GSMControls
                 }
                 else if (i >= 47 && i < 130)
                 {
-                    if (isLVAN200 == AllCanMode.LVCAN200)
+                    if (isLVAN200 == AllCanMode.LvCan200)
                     {
                         // LVCAN200 shows only 47–54, 64, 100 and 126–129 of the 47–129 range.
                         if ((i >= 47 && i < 55) || i == 64 || (i == 100) || (i >= 126 && i < 130))
@@ -114,7 +112,7 @@ namespace FMAConfigurator.Configuration.GSMControls
                             SmsEvents.ToArray()[i].Visible = true;
                         }
                     }
-                    else if (isLVAN200 == AllCanMode.LVCAN300)
+                    else if (isLVAN200 == AllCanMode.AllCan300)
                     {
                         // LVCAN300 hides only 126–128; 129 stays visible.
                         if (i >= 126 && i < 129)

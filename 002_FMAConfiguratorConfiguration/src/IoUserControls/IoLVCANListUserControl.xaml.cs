@@ -9,6 +9,7 @@ using FMAConfigurator.Common;
 using FMAConfigurator.Common.Extensions;
 using FMAConfigurator.Common.InputOutput;
 using FMAConfigurator.Configuration.Properties;
+using FMAConfigurator.Protocol.CAN;
 
 namespace FMAConfigurator.Configuration.IoUserControls
 {

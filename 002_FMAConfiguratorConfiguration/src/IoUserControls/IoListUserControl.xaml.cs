@@ -24,13 +24,13 @@ namespace FMAConfigurator.Configuration.IoUserControls
 
 		public IoListUserControl(IEnumerable<IIoElement> ioElementControls) : this()
 		{
-			Name.Text = Resources.PropertyInput;
-			Enabled.Content = Resources.Enabled;
-			Priority.Text = Resources.Priority;
-			LowLevel.Text = Resources.LowLevel;
-			HighLevel.Text = Resources.HighLevel;
-			GenerateEvent.Text = Resources.GenerateEvent;
-			AveragingConstant.Text = Resources.AveragingConstant;
+			Name.Text = Properties.Resources.PropertyInput;
+			Enabled.Content = Properties.Resources.Enabled;
+			Priority.Text = Properties.Resources.Priority;
+			LowLevel.Text = Properties.Resources.LowLevel;
+			HighLevel.Text = Properties.Resources.HighLevel;
+			GenerateEvent.Text = Properties.Resources.GenerateEvent;
+			AveragingConstant.Text = Properties.Resources.AveragingConstant;
 
 			Elements = new List<IIoElement>();
 			foreach (var element in ioElementControls)
@@ -67,8 +67,8 @@ namespace FMAConfigurator.Configuration.IoUserControls
 		}
 
 		/// <summary>
-		/// Digital and analog input are handled as mutually exclusive. This needs Elements to
-		/// contain one element of each type, because Find would otherwise return null. With a
+		/// Digital input 2 and analog input 1 are handled as mutually exclusive. This needs Elements
+		/// to contain one element of each type, because Find would otherwise return null. With a
 		/// device open and FM1125 hardware, enabling one input disables and hides the other, and
 		/// disabling it shows the other again. With no device open, enabling one while the other is
 		/// enabled turns the other off and shows a notice.
@@ -82,29 +82,29 @@ namespace FMAConfigurator.Configuration.IoUserControls
 			{
 				if (HardwareRevision.Instance.IsFM1125Hw())
 				{
-					if (type.Equals(IoType.DigitalInput))
+					if (type.Equals(IoType.Din2))
 					{
 						if (enable.Equals(true))
 						{
-							Elements.Find(x => x.IoType == IoType.AnalogInput).Enable = false;
-							Elements.Find(x => x.IoType == IoType.AnalogInput).Visible = false;
+							Elements.Find(x => x.IoType == IoType.Ain1).Enable = false;
+							Elements.Find(x => x.IoType == IoType.Ain1).Visible = false;
 						}
 						else
 						{
-							Elements.Find(x => x.IoType == IoType.AnalogInput).Visible = true;
+							Elements.Find(x => x.IoType == IoType.Ain1).Visible = true;
 						}
 					}
 
-					if (type.Equals(IoType.AnalogInput))
+					if (type.Equals(IoType.Ain1))
 					{
 						if (enable.Equals(true))
 						{
-							Elements.Find(x => x.IoType == IoType.DigitalInput).Enable = false;
-							Elements.Find(x => x.IoType == IoType.DigitalInput).Visible = false;
+							Elements.Find(x => x.IoType == IoType.Din2).Enable = false;
+							Elements.Find(x => x.IoType == IoType.Din2).Visible = false;
 						}
 						else
 						{
-							Elements.Find(x => x.IoType == IoType.DigitalInput).Visible = true;
+							Elements.Find(x => x.IoType == IoType.Din2).Visible = true;
 						}
 					}
 				}
@@ -116,20 +116,20 @@ namespace FMAConfigurator.Configuration.IoUserControls
 			}
 			else
 			{
-				if (type.Equals(IoType.DigitalInput))
+				if (type.Equals(IoType.Din2))
 				{
-					bool check = Elements.Find(x => x.IoType == IoType.AnalogInput).Enable;
+					bool check = Elements.Find(x => x.IoType == IoType.Ain1).Enable;
 					if (check.Equals(true) && enable.Equals(true))
 					{
-						Elements.Find(x => x.IoType == IoType.AnalogInput).Enable = false;
+						Elements.Find(x => x.IoType == IoType.Ain1).Enable = false;
 						MessageBox.Show("Please connect device for correct configuration!","Information",MessageBoxButtons.OK);
 					}
 				}
-				if (type.Equals(IoType.AnalogInput))
+				if (type.Equals(IoType.Ain1))
 				{
-					if (Elements.Find(x => x.IoType == IoType.DigitalInput).Enable.Equals(true) && enable.Equals(true))
+					if (Elements.Find(x => x.IoType == IoType.Din2).Enable.Equals(true) && enable.Equals(true))
 					{
-						Elements.Find(x => x.IoType == IoType.DigitalInput).Enable = false;
+						Elements.Find(x => x.IoType == IoType.Din2).Enable = false;
 						MessageBox.Show("Please connect device for correct configuration!", "Information", MessageBoxButtons.OK);
 					}
 				}

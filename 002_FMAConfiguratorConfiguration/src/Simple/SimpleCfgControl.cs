@@ -53,27 +53,27 @@ namespace FMAConfigurator.Configuration.Simple
         }
 
         /// <summary>
-        /// All four text fields, not just the access point name, go through the same filter from
-        /// GprsUserControl on every text change.
+        /// All four text fields, not just the access point name, go through the same filter on every
+        /// text change.
         /// </summary>
         private void OnApnTextBoxTextChanged(object sender, EventArgs e)
         {
-            GprsUserControl.ValidateApnTextBox((TextBox) sender);
+            ValidateTextBox((TextBox) sender);
         }
 
         private void OnUserNameTextBoxTextChanged(object sender, EventArgs e)
         {
-            GprsUserControl.ValidateApnTextBox((TextBox) sender);
+            ValidateTextBox((TextBox) sender);
         }
 
         private void OnPasswordTextBoxTextChanged(object sender, EventArgs e)
         {
-            GprsUserControl.ValidateApnTextBox((TextBox) sender);
+            ValidateTextBox((TextBox) sender);
         }
 
         private void OnDomainTextBoxTextChanged(object sender, EventArgs e)
         {
-            GprsUserControl.ValidateApnTextBox((TextBox) sender);
+            ValidateTextBox((TextBox) sender);
         }
 
         private void OnAdvancedConfigurationButtonClick(object sender, EventArgs e)

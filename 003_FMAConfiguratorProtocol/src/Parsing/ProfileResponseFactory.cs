@@ -6,8 +6,9 @@ using System.Reflection;
 namespace FMAConfigurator.Protocol.Parsing
 {
     /// <summary>
-    /// Builds one instance of every concrete type that implements T, across all assemblies loaded
-    /// in the current domain.
+    /// Builds one instance of every concrete type that implements T in T's assembly (T is internal,
+    /// so no other assembly of the program holds one; under Mono the types of an assembly that
+    /// needs WPF cannot even be looked at).
     /// </summary>
     internal class ProfileResponseFactory<T> where T : IResponsePacket
     {
@@ -23,8 +24,7 @@ namespace FMAConfigurator.Protocol.Parsing
 
             var values = constructorArguments == null ? null : constructorArguments.ToArray();
 
-            var packets = AppDomain.CurrentDomain.GetAssemblies()
-                .SelectMany(s => s.GetTypes())
+            var packets = targetType.Assembly.GetTypes()
                 .Where(p => targetType.IsAssignableFrom(p) && !p.IsInterface && !p.IsAbstract)
                 .Select(x => x.GetConstructor(types))
                 .Where(x => x != null)
