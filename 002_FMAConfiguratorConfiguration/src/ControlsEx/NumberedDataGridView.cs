@@ -26,7 +26,21 @@ namespace FMAConfigurator.Configuration.ControlsEx
         protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e)
         {
             base.OnRowsAdded(e);
-            for (var i = e.RowIndex; i < e.RowIndex + e.RowCount; i++)
+            NumberRows(e.RowIndex, e.RowCount);
+        }
+
+        /// <summary>
+        /// Mono adds the rows of a data source without raising RowsAdded.
+        /// </summary>
+        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
+        {
+            base.OnDataBindingComplete(e);
+            NumberRows(0, Rows.Count);
+        }
+
+        private void NumberRows(int first, int count)
+        {
+            for (var i = first; i < first + count; i++)
             {
                 string text;
                 Rows[i].HeaderCell.Value = CustomRowIndexStringDictionary.TryGetValue(i + 1, out text) ? text : (i + 1).ToString(CultureInfo.CurrentCulture);
