@@ -104,6 +104,11 @@ namespace FMAConfigurator
                 {
                     var control = _pageTypes.Single(x => x.Key == title).Value();
                     ConfigControlManager.Instance.Register(control);
+                    if (GpsSerialPort.Instance.IsOpen)
+                    {
+                        ((IConfigurationControl)control).DeviceConnected();
+                    }
+
                     page = control;
                 }
                 catch (Exception e)

@@ -42,6 +42,9 @@ namespace FMAConfigurator.Tests.Start
                     var numbers = Page.Get<NumberedDataGridView>(form.CurrentPage, "phoneNumbersNumberedDataGridView");
                     Assert.Equal("37060000001", numbers.Rows[0].Cells[0].Value);
 
+                    form.ShowPage(Resources.Settings_Scenarios);
+                    Assert.Equal(2, Page.Get<ComboBox>(form.CurrentPage, "jammingDoutControlComboBox").Items.Count); // FM1125: one output
+
                     form.ShowPage(Resources.Settings_RsSettings);
                     var rs = (RsSettingsUserControl)form.CurrentPage;
                     Page.Get<Button>(rs, "resetLlsSensorButton").PerformClick();
