@@ -87,6 +87,42 @@ namespace FMAConfigurator.Tests.Protocol
         }
 
         [Fact]
+        public void ReplyWhoseLineEndArrivesInTwoPartsIsMatched()
+        {
+            var bridge = new TcpListener(IPAddress.Loopback, 0);
+            bridge.Start();
+            var device = new System.Threading.Thread(() =>
+            {
+                using (var client = bridge.AcceptTcpClient())
+                {
+                    var stream = client.GetStream();
+                    var reader = new System.IO.StreamReader(stream);
+                    System.Action<string> write = x => { var b = System.Text.Encoding.ASCII.GetBytes(x); stream.Write(b, 0, b.Length); stream.Flush(); };
+                    reader.ReadLine();
+                    write("[CONF.SECURITY]->352094080000123,01.12.05,5f3a9c,10\r");
+                    reader.ReadLine();
+                    write("hw:FM1100_A1:B2\r");
+                    System.Threading.Thread.Sleep(200);
+                    write("\n");
+                    reader.ReadLine();
+                }
+            });
+            device.Start();
+            try
+            {
+                Port.Open("tcp:127.0.0.1:" + ((IPEndPoint)bridge.LocalEndpoint).Port);
+
+                Assert.Equal("FM1100_A1:B2", HardwareRevision.Instance.Revision);
+                Assert.True(Port.Security.LoginRequired);
+            }
+            finally
+            {
+                Port.Close();
+                bridge.Stop();
+            }
+        }
+
+        [Fact]
         public void UnansweredOrUnconnectedRequestFails()
         {
             Assert.Equal(PortTaskResult.NotConnected, Assert.Throws<PortOperationException>(() => Port.ScanLlsSensors()).TaskResult);
