@@ -178,6 +178,11 @@ namespace FMAConfigurator
             GpsSerialPort.Instance.Connected -= OnConnected;
             GpsSerialPort.Instance.Disconnected -= OnDisconnected;
             GpsSerialPort.Instance.LlsSensorsReceived -= OnLlsSensorsReceived;
+            foreach (var page in _pages.Values)
+            {
+                page.Dispose();
+            }
+
             base.OnFormClosed(e);
         }
 
