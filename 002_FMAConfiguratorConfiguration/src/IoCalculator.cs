@@ -19,8 +19,6 @@ namespace FMAConfigurator.Configuration
 
         public event Action<int> RecordSizeChanged = delegate { };
 
-        public int RecordSize { get; private set; }
-
         public void Update(Profile profile)
         {
             if (profile == null)
@@ -30,9 +28,8 @@ namespace FMAConfigurator.Configuration
 
             var io = IoElementFactory.GetIoTypeItemsByGroup(IoGroup.BaseIo).ToArray();
             var lvCan = IoElementFactory.GetIoTypeItemsByGroup(IoGroup.LvCanIo).ToArray();
-            RecordSize = profile.IO.Where(x => x.Enabled != 0).Sum(x => Size(io[x.IOId]))
-                         + profile.LvCan.Where(x => x.Priority != (byte)IoLVCANPriority.Disabled).Sum(x => Size(lvCan[x.IOId]));
-            RecordSizeChanged(RecordSize);
+            RecordSizeChanged(profile.IO.Where(x => x.Enabled != 0).Sum(x => Size(io[x.IOId]))
+                              + profile.LvCan.Where(x => x.Priority != (byte)IoLVCANPriority.Disabled).Sum(x => Size(lvCan[x.IOId])));
         }
 
         private static int Size(IoType ioType)

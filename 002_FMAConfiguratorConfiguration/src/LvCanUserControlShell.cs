@@ -36,15 +36,5 @@ namespace FMAConfigurator.Configuration
             GpsSerialPort.Instance.ScanLvCanData(Profile);
             SetDataBindings();
         }
-
-        public new void DeviceConnected()
-        {
-            _lvCanListUserControl.UpdateBytesAvailable();
-        }
-
-        public new void DeviceDisconnected()
-        {
-            _lvCanListUserControl.UpdateBytesAvailable();
-        }
     }
 }
