@@ -17,9 +17,10 @@ using FMAConfigurator.Protocol.PortOperation;
 namespace FMAConfigurator
 {
     /// <summary>
-    /// The main window: the simple configuration page, or after "Advanced" the list of settings
-    /// pages; the File menu exports and imports the parameters, the Device menu talks to the
-    /// tracker, and the status bar shows the record size of the enabled IO elements.
+    /// The main window: the simple configuration page, and after "Advanced" the list of settings
+    /// pages, the simple one first; the File menu exports and imports the parameters, the Device
+    /// menu talks to the tracker, and the status bar shows the record size of the enabled IO
+    /// elements.
     /// </summary>
     public class MainForm : Form
     {
@@ -79,6 +80,9 @@ namespace FMAConfigurator
             _simpleCfgControl = new SimpleCfgControl { Dock = DockStyle.Fill };
             _simpleCfgControl.ShowAdvanced += (s, e) => _pageListBox.Visible = true;
             ConfigControlManager.Instance.Register(_simpleCfgControl);
+            var simpleTitle = _simpleCfgControl.Controls["mainGroupBox"].Text;
+            _pages.Add(simpleTitle, _simpleCfgControl);
+            _pageListBox.Items.Insert(0, simpleTitle);
             _contentPanel.Controls.Add(_simpleCfgControl);
             _deviceLabel.Text = "Not connected";
             IoCalculator.Instance.Update(ConfigControlManager.Instance.Profile);
@@ -93,7 +97,8 @@ namespace FMAConfigurator
         }
 
         /// <summary>
-        /// Shows a page of the list, bound to the current profile; a page is created the first time.
+        /// Shows a page of the list, bound to the current profile; a page is created the first time,
+        /// except the simple page, which the main window creates at start.
         /// </summary>
         public void ShowPage(string title)
         {

@@ -58,10 +58,21 @@ namespace FMAConfigurator.Tests.Start
                     form.ShowPage(Resources.Settings_IO);
                     Assert.Contains("cannot be shown here", form.CurrentPage.Text);
 
+                    // After Advanced the list's first entry brings back the same simple page.
+                    Page.Get<Button>(simple, "advancedConfigurationButton").PerformClick();
+                    var pageList = Page.Get<ListBox>(form, "_pageListBox");
+                    pageList.SelectedIndex = 1;
+                    Assert.IsType<SmsUserControl>(form.CurrentPage);
+                    pageList.SelectedIndex = 0;
+                    Assert.Equal("Simple configuration", pageList.SelectedItem);
+                    Assert.Same(simple, form.CurrentPage);
+                    Assert.Equal("internet.example", apn.Text);
+                    apn.Text = "typed.example";
+
                     form.ExportParameters(file);
                     var text = File.ReadAllText(file);
-                    Assert.Contains("242:internet.example", text);
-                    File.WriteAllText(file, text.Replace("242:internet.example", "242:apn.example"));
+                    Assert.Contains("242:typed.example", text);
+                    File.WriteAllText(file, text.Replace("242:typed.example", "242:apn.example"));
                     form.ImportParameters(file);
 
                     Assert.Equal("apn.example", apn.Text);
