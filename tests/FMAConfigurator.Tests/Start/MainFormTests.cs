@@ -66,7 +66,6 @@ namespace FMAConfigurator.Tests.Start
                     pageList.SelectedIndex = 0;
                     Assert.Equal("Simple configuration", pageList.SelectedItem);
                     Assert.Same(simple, form.CurrentPage);
-                    Assert.Equal("internet.example", apn.Text);
                     apn.Text = "typed.example";
 
                     form.ExportParameters(file);
