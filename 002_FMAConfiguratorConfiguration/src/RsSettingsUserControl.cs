@@ -237,7 +237,9 @@ namespace FMAConfigurator.Configuration
                     continue;
                 }
                 var index = Array.IndexOf(sensors, textBox.Text);
+                comboBox.SelectedIndexChanged -= sensorChangedHandler;
                 comboBox.SelectedIndex = index;
+                comboBox.SelectedIndexChanged += sensorChangedHandler;
                 availableValues[index] = true;
             }
 
@@ -251,15 +253,14 @@ namespace FMAConfigurator.Configuration
                     continue;
                 }
                 var index = Array.IndexOf(availableValues, false);
-                // Handlers are detached so these programmatic changes do not run GetSensorValues
-                // and re-sort the list while it is being enumerated.
+                // Handlers are detached, as in the first pass, so these programmatic changes do
+                // not run GetSensorValues and re-sort the list while it is being enumerated. Each
+                // slot then shows the profile's own value, so nothing needs writing back.
                 comboBox.SelectedIndexChanged -= sensorChangedHandler;
                 comboBox.SelectedIndex = index;
                 comboBox.SelectedIndexChanged += sensorChangedHandler;
 
                 textBox.TextChanged -= sensorChangedHandler;
-                // The first pass sets SelectedIndex with handlers still attached, so those changes
-                // do write back to the profile.
                 textBox.Text = sensors[index] == emptyValue ? emptyValueReplacement : sensors[index];
                 textBox.TextChanged += sensorChangedHandler;
                 availableValues[index] = true;

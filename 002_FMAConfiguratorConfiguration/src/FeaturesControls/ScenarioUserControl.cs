@@ -358,12 +358,12 @@ namespace FMAConfigurator.Configuration.FeaturesControls
         }
 
         /// <summary>
-        /// Only list checking decides the button's state here; the immobilizer setting is not
-        /// consulted.
+        /// The button is enabled only while the immobilizer is on and checks the key list.
         /// </summary>
         private void CheckIButtonListButton()
         {
-            bool state = Convert.ToBoolean(iButtionListCheckingComboBox.SelectedValue);
+            bool state = Convert.ToBoolean(immobilizerComboBox.SelectedValue) &&
+                         Convert.ToBoolean(iButtionListCheckingComboBox.SelectedValue);
             iButtonsButton.Enabled = state;
         }
 

@@ -119,9 +119,9 @@ namespace FMAConfigurator.Configuration.GSMControls
 
         /// <summary>
         /// Removes every non-ASCII character and every comma. The caret moves back one place for
-        /// each removed character. For example, "ab,c" with the caret at 4 becomes "abc" with the
-        /// caret at 3. Setting Text raises TextChanged again, but that second pass finds nothing to
-        /// remove, so it stops.
+        /// each removed character before it. For example, "ab,c" with the caret at 4 becomes "abc"
+        /// with the caret at 3. Setting Text raises TextChanged again, but that second pass finds
+        /// nothing to remove, so it stops.
         /// </summary>
         private static void ValidateTextBox(TextBox textBox)
         {
@@ -129,13 +129,15 @@ namespace FMAConfigurator.Configuration.GSMControls
             var start = textBox.SelectionStart;
             string text = textBox.Text;
             StringBuilder sb = new StringBuilder();
+            int position = 0;
 
             foreach (char c in text)
             {
                 if ((c < 128) && (c != ','))
                     sb.Append(c);
-                else
+                else if (position < textBox.SelectionStart)
                     start--;
+                position++;
             }
 
             textBox.Text = sb.ToString();
@@ -215,8 +217,12 @@ namespace FMAConfigurator.Configuration.GSMControls
                         values[i] = selectedCells[i].Value.ToString();    
                     }
                     // Values are joined with CRLF, which is the separator the paste branch splits
-                    // on.
-                    Clipboard.SetText(string.Join("\r\n", values));
+                    // on. The clipboard refuses empty text, so copying an empty cell clears it.
+                    string copied = string.Join("\r\n", values);
+                    if (copied.Length > 0)
+                        Clipboard.SetText(copied);
+                    else
+                        Clipboard.Clear();
                 }
             }
             else if (e.KeyCode == Keys.Delete) //Delete selected cell(s)
@@ -360,7 +366,11 @@ namespace FMAConfigurator.Configuration.GSMControls
                     {
                         values[i] = selectedCells[i].Value.ToString();
                     }
-                    Clipboard.SetText(string.Join("\r\n", values));
+                    string copied = string.Join("\r\n", values);
+                    if (copied.Length > 0)
+                        Clipboard.SetText(copied);
+                    else
+                        Clipboard.Clear();
                 }
             }
             else if (e.KeyCode == Keys.Delete) //Delete selected cell(s)

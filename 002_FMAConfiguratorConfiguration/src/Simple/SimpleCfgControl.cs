@@ -39,13 +39,15 @@ namespace FMAConfigurator.Configuration.Simple
             var cursorPosition = textBox.SelectionStart;
             var text = textBox.Text;
             var stringBuilder = new StringBuilder();
+            var position = 0;
 
             foreach (var character in text)
             {
                 if (character < 128 && character != ',')
                     stringBuilder.Append(character);
-                else
+                else if (position < textBox.SelectionStart)
                     cursorPosition--;
+                position++;
             }
 
             textBox.Text = stringBuilder.ToString();

@@ -35,6 +35,15 @@ namespace FMAConfigurator.Tests.Configuration
         }
 
         /// <summary>
+        /// Raises the control's KeyDown as a key press does.
+        /// </summary>
+        public static void PressKey(Control control, Keys keys)
+        {
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(control, new object[] { new KeyEventArgs(keys) });
+        }
+
+        /// <summary>
         /// Runs the action and closes each modal window (a message box) that it opens; gives their
         /// count.
         /// </summary>

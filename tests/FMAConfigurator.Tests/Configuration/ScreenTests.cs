@@ -33,7 +33,7 @@ namespace FMAConfigurator.Tests.Configuration
                 Assert.Equal("internet.example", apn.Text);
                 Assert.Equal(12050m, port.Value);
 
-                apn.Text = "new";
+                apn.Text = "ne,w"; // set from code with the caret at 0
                 apn.Select(apn.TextLength, 0);
                 apn.SelectedText = ",apn\u0117"; // typed: the comma and the non-ASCII letter are dropped
                 port.Value = 8080;
@@ -69,6 +69,13 @@ namespace FMAConfigurator.Tests.Configuration
                 Assert.True(Page.Get<GroupBox>(page, "garminSettingsGroupBox").Enabled);
                 Assert.Equal((byte)RsBaudrate.Baud_9600, profile.RS232Settings[0].Baudrate);
                 Assert.Equal(new[] { "1201", "1305", "0", "0", "0" }, profile.GetSensors());
+
+                var loaded = GpsSerialPort.CreateDefaultProfile();
+                loaded.SetSensors(new[] { "1305", "1201", "0", "0", "0" });
+                page.Profile = loaded;
+
+                Assert.Equal(new[] { "1305", "1201", "0", "0", "0" }, loaded.GetSensors());
+                Assert.Equal(1, Page.Get<ComboBox>(page, "sensor1ComboBox").SelectedIndex);
             }
         }
 
@@ -92,12 +99,20 @@ namespace FMAConfigurator.Tests.Configuration
                 eventNumbers.Rows[0].Cells["SMSAuthPhoneNum"].Value = "0037060000009";
                 numbers.Rows[2].Cells["AuthPhoneNum"].Value = "37060000003";
                 Page.Get<ComboBox>(page, "smsSettingsComboBox").SelectedValue = (byte)1;
+                Page.Get<TextBox>(page, "smsLoginTextBox").Text = "sms,login"; // set from code
+                foreach (var grid in new DataGridView[] { numbers, eventNumbers })
+                {
+                    grid.CurrentCell = grid.Rows[9].Cells[0];
+                    Page.PressKey(grid, Keys.Control | Keys.C); // copies the empty cell
+                    Assert.False(Clipboard.ContainsText());
+                }
 
                 Assert.Equal(Resources.NotAPhoneNumber, profile.Securnum[3].RowError);
                 Assert.Equal(Resources.PhoneStarting_00_NotSupported, profile.Eventnum[0].RowError);
                 Assert.False(profile.Securnum[2].HasErrors);
                 Assert.Equal(1, profile.Sms[0].SmsEnable);
                 Assert.True(Page.Get<Button>(page, "smsWeekTimeButton").Enabled);
+                Assert.Equal("smslogin", profile.Sms[0].SmsLogin);
             }
         }
 
@@ -117,6 +132,7 @@ namespace FMAConfigurator.Tests.Configuration
         {
             var profile = GpsSerialPort.CreateDefaultProfile();
             profile.Jamming[0].JammingDoutControl = 2;
+            profile.Immobilizer[0].AuthorizationBy = 1; // the immobilizer itself stays off
             var page = new ScenarioUserControl();
             using (Page.Show(page))
             {
@@ -127,6 +143,7 @@ namespace FMAConfigurator.Tests.Configuration
 
                 overSpeedingOutput.SelectedValue = (byte)1;
                 Assert.False(warning.Visible);
+                Assert.False(Page.Get<Button>(page, "iButtonsButton").Enabled);
                 Page.Get<ComboBox>(page, "greenDrivingDoutControlComboBox").SelectedValue = (byte)1;
                 Assert.True(warning.Visible);
                 Assert.Equal(1, profile.OverSpeeding[0].OverSpeedingDoutControl);
