@@ -41,7 +41,7 @@ namespace FMAConfigurator.Protocol.Parsing
         /// with an optional leading plus.
         /// </summary>
         private static readonly Regex EventNumbersRegex = new Regex(
-            @"S:SMS_EventNumbers:(?<smsPhoneNum>((\x2B?\d{0,16},)?){9}\d*)\s*" + "\r", 
+            @"S:SMS_EventNumbers:(?<smsPhoneNum>((\x2B?\d{0,16},)?){9}\x2B?\d*)\s*" + "\r", 
             RegexOptions.Compiled | RegexOptions.CultureInvariant);
     }
 }

@@ -26,6 +26,7 @@ namespace FMAConfigurator.Protocol.Parsing
             // untouched.
             if (data.Length != 83)
             {
+                match = Match.Empty;
                 return false;
             }
 

@@ -21,8 +21,8 @@ namespace FMAConfigurator.Protocol.Parsing
                 Profile.BlackOperatorsListRow blackOperator = profile.BlackOperatorsList.NewBlackOperatorsListRow();
                 blackOperator.ProfileId = profile.CurrentProfileId;
                 // Parsing and reformatting normalises leading zeros, so "007" is stored as "7". An
-                // empty field makes uint.Parse throw.
-                blackOperator.Code = uint.Parse(blackOperators[i]).ToString();
+                // empty field stays empty.
+                blackOperator.Code = blackOperators[i].Length == 0 ? string.Empty : uint.Parse(blackOperators[i]).ToString();
                 profile.BlackOperatorsList.AddBlackOperatorsListRow(blackOperator);
             }
         }

@@ -31,8 +31,8 @@ namespace FMAConfigurator.Protocol.Parsing
                 var operatorRow = profile.OperatorsList.NewOperatorsListRow();
                 operatorRow.ProfileId = profile.CurrentProfileId;
                 // Round trip through uint drops leading zeros, for example "00123" is stored as
-                // "123"; an empty code throws.
-                operatorRow.Code = uint.Parse(codes[i]).ToString();
+                // "123"; an empty code stays empty.
+                operatorRow.Code = codes[i].Length == 0 ? string.Empty : uint.Parse(codes[i]).ToString();
                 profile.OperatorsList.AddOperatorsListRow(operatorRow);
             }
 

@@ -12,7 +12,7 @@ namespace FMAConfigurator.Protocol.Parsing
         /// <summary>
         /// Up to ten numbers, each an optional plus sign and up to 16 digits.
         /// </summary>
-        private static readonly Regex SecureNumberRegex = new Regex("P:SSecurnum:" + @"(?<authPhoneNum>((\x2B?\d{0,16},)?){9}\d*)\s*" + ProtocolConstants.EndOfPacketMark, RegexOptions.Compiled | RegexOptions.CultureInvariant);
+        private static readonly Regex SecureNumberRegex = new Regex("P:SSecurnum:" + @"(?<authPhoneNum>((\x2B?\d{0,16},)?){9}\x2B?\d*)\s*" + ProtocolConstants.EndOfPacketMark, RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         public override void FillProfile(Profile profile)
         {

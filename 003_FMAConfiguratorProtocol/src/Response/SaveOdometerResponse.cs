@@ -31,7 +31,7 @@ namespace FMAConfigurator.Protocol.Response
             get
             {
                 var match = ResponseMatch;
-                if(match == null)
+                if(match == null || !match.Success)
                 {
                     return false;
                 }

@@ -38,6 +38,10 @@ namespace FMAConfigurator.Tests.Protocol
                     Assert.Equal("internet.example", profile.GPRS[0].Apn);
                     Assert.Equal(12050, profile.GPRS[0].TargetServerPort);
                     Assert.Equal("+37060000003", profile.Securnum[2].AuthPhoneNum);
+                    Assert.Equal("+37060000010", profile.Securnum[9].AuthPhoneNum);
+                    Assert.Equal("+37060000019", profile.Eventnum[9].AuthPhoneNum);
+                    Assert.Equal("", profile.OperatorsList.FindByProfileIdOperatorId(1, 2).Code);
+                    Assert.Equal("", profile.BlackOperatorsList.FindByProfileIdBlackOperatorId(1, 1).Code);
                     Assert.Equal("DIN1 changed", profile.SmsEvent.FindByProfileIdEventnumId(1, 0).Text);
                     Assert.Equal("00000A1B2C3D4E5F", profile.IButtonList.FindByProfileIdIButtonListId(1, 0).IButtonId);
                     Assert.Equal(new[] { "1201", "0", "0", "0", "0" }, profile.GetSensors());
