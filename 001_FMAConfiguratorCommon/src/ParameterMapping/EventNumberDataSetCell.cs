@@ -29,8 +29,15 @@ namespace FMAConfigurator.Common.ParameterMapping
 
             Profile.EventnumDataTable eventnumTable = profile.Eventnum;
 
+            // The rows are numbered from 0 without gaps, so a row for the last item means a row
+            // for each. More items than rows are refused before any row is written.
+            if (eventnumTable.FindByProfileIdEventnumId(1, items.Length - 1) == null)
+            {
+                throw new ArgumentException("The value is not valid.");
+            }
+
             // Items are written to EventnumId 0 upward. Rows past the item count keep their old
-            // numbers, and an item with no matching row is not handled here.
+            // numbers.
             for (int i = 0; i < items.Length; i++)
             {
                 Profile.EventnumRow row = eventnumTable.FindByProfileIdEventnumId(1, i);

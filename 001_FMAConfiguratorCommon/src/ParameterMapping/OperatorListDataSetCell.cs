@@ -19,6 +19,13 @@ namespace FMAConfigurator.Common.ParameterMapping
         {
             string[] items = value.Split(',');
 
+            // The rows are numbered from 0 without gaps, so more items than rows are refused
+            // before any row is written.
+            if (profile.OperatorsList.FindByProfileIdOperatorId(profile.CurrentProfileId, items.Length - 1) == null)
+            {
+                throw new ArgumentException("The value is not valid.");
+            }
+
             for (int i = 0; i < items.Length; i++)
             {
                 Profile.OperatorsListRow row = profile.OperatorsList.FindByProfileIdOperatorId(profile.CurrentProfileId, i);
