@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace FMAConfigurator.Common
 {
@@ -17,8 +18,7 @@ namespace FMAConfigurator.Common
             if (timeBytes.Length != 18)
                 return null;
 
-            WeekTime weekTime = new WeekTime(weekDaysByte, timeBytes);
-            return weekTime;
+            return new WeekTime(weekDaysByte, timeBytes);
         }
 
         /// <summary>
@@ -70,20 +70,19 @@ namespace FMAConfigurator.Common
 
         public static WeekTime String2WeekTime(string text)
         {
-            System.Collections.Generic.List<byte> byteList = String2ByteList(text);
+            List<byte> byteList = String2ByteList(text);
 
             // Fewer than 19 values gives null; any extra values, such as the trailing 255, are
             // ignored.
             if (byteList.Count < 19)
                 return null;
 
-            WeekTime weekTime = new WeekTime(byteList.GetRange(0, 19));
-            return weekTime;
+            return new WeekTime(byteList.GetRange(0, 19));
         }
 
-        private static System.Collections.Generic.List<byte> String2ByteList(string text)
+        private static List<byte> String2ByteList(string text)
         {
-            System.Collections.Generic.List<byte> byteList = new System.Collections.Generic.List<byte>();
+            List<byte> byteList = new List<byte>();
             string[] bytesInString = text.Split(',');
 
             byte result;

@@ -177,18 +177,18 @@ namespace FMAConfigurator.Common.Hardware
         }
 
         /// <summary>
-        /// Returns the known options in the order their pairs appear in the name. A name that does
-        /// not match gives an empty array, not null, after a warning. Duplicate letters are not
-        /// merged: "A1:A2" yields both values. A null name makes Regex.Match throw
+        /// Returns the known options in the order their pairs appear in the revision. A revision that
+        /// does not match gives an empty array, not null, after a warning. Duplicate letters are not
+        /// merged: "A1:A2" yields both values. A null revision makes Regex.Match throw
         /// ArgumentNullException.
         /// </summary>
-        internal static HardwareOptionValue[] Parse(string name)
+        internal static HardwareOptionValue[] Parse(string revision)
         {
             var result = new List<HardwareOptionValue>();
-            var match = HardwareRegex.Match(name);
+            var match = HardwareRegex.Match(revision);
             if (!match.Success)
             {
-                Logger.Warn("Could not parse hardware revision " + name);
+                Logger.Warn("Could not parse hardware revision " + revision);
                 return result.ToArray();
             }
             // Iterates over captures rather than groups, because a repeated group's Value holds

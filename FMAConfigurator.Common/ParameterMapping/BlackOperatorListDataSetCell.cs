@@ -47,7 +47,7 @@ namespace FMAConfigurator.Common.ParameterMapping
 
             // Exactly 50 slots are written, so the value must split into at least 50 items, or
             // items[i] throws once it runs past the end.
-            for (int i = 0; i < 50; i++)
+            for (int i = 0; i < Constants.ProfileBlackOperatorsCount; i++)
             {
                 // Rows are looked up under CurrentProfileId here, while the other cells use
                 // profile 1.

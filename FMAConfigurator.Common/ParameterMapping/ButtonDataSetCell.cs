@@ -5,7 +5,7 @@ namespace FMAConfigurator.Common.ParameterMapping
     /// </summary>
     public sealed class ButtonDataSetCell : FmDataSetCell
     {
-        #region Properties
+        #region Private fields
 
         /// <summary>
         /// The IButtonListId that this cell reads and writes, under profile 1.
@@ -26,8 +26,7 @@ namespace FMAConfigurator.Common.ParameterMapping
             // The lookup is by the key pair (1, _index); no row check comes before the field
             // access, so a missing row is not handled here.
             Profile.IButtonListRow row = profile.IButtonList.FindByProfileIdIButtonListId(1, _index);
-            string value = row.IButtonId;
-            return value;
+            return row.IButtonId;
         }
 
         protected override void SetValue(Profile profile, string value)

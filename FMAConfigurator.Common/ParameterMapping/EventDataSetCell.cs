@@ -20,7 +20,7 @@ namespace FMAConfigurator.Common.ParameterMapping
 
         #endregion
 
-        #region Properties
+        #region Private fields
 
         private readonly int _eventIndex;
 
@@ -31,7 +31,7 @@ namespace FMAConfigurator.Common.ParameterMapping
             _eventIndex = eventIndex;
         }
 
-        #region Overriden implementation of FmDataSetCell
+        #region Overrides of FmDataSetCell
 
         protected override object GetValue(Profile profile)
         {

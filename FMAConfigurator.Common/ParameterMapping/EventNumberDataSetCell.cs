@@ -19,8 +19,7 @@ namespace FMAConfigurator.Common.ParameterMapping
                 .Select(x => x.AuthPhoneNum)
                 .ToArray();
 
-            string joinValues = String.Join(",", numbers);
-            return joinValues;
+            return String.Join(",", numbers);
         }
 
         protected override void SetValue(Profile profile, string value)

@@ -30,8 +30,7 @@ namespace FMAConfigurator.Common.ParameterMapping
         public object GetValue(System.Data.DataSet dataSet)
         {
             Profile profile = GetProfile(dataSet);
-            object value = GetValue(profile);
-            return value;
+            return GetValue(profile);
         }
 
         /// <summary>

@@ -39,16 +39,16 @@ namespace FMAConfigurator.Common.ParameterMapping
                 });
 
         /// <summary>
-        /// SMS event ids use a step of 1, so each event takes a single id. In decimal the ranges
+        /// SMS event ids use a step of 1, so each event takes a single id. The ranges
         /// are 100–149, 250–261, 210–249 and 262–305, kept in this order.
         /// </summary>
         private static readonly ElementOffsetCache SmsEventOffsetCache =
             ElementOffsetCache.Build(1, new[]
                 {
-                    new ElementOffsetCache.Range(0x64, 0x95),
-                    new ElementOffsetCache.Range(0xfa, 0x105),
-                    new ElementOffsetCache.Range(210, 0xf9),
-                    new ElementOffsetCache.Range(0x106, 0x131),
+                    new ElementOffsetCache.Range(100, 149),
+                    new ElementOffsetCache.Range(250, 261),
+                    new ElementOffsetCache.Range(210, 249),
+                    new ElementOffsetCache.Range(262, 305),
                 });
 
         /// <summary>
@@ -177,15 +177,15 @@ namespace FMAConfigurator.Common.ParameterMapping
         {
             yield return Profile
                 .IO(x => x.Record, x => x.SortMode)
-                .MapsTo(0xa);
+                .MapsTo(10);
 
             yield return Profile
                 .IO(x => x.Record, x => x.RefreshTimeout)
-                .MapsTo(0xb);
+                .MapsTo(11);
 
             yield return Profile
                 .IO(x => x.Record, x => x.ServerResponseTmo)
-                .MapsTo(0xc);
+                .MapsTo(12);
         }
 
         private static IEnumerable<IParameterMap> GetGeofenceTableMapping()
@@ -199,7 +199,7 @@ namespace FMAConfigurator.Common.ParameterMapping
         {
             // Five frames, each given a block of 10 ids starting at 30. Only the first seven ids
             // of each block are used; frame 4, for example, maps to 70–76.
-            for (var frameIndex = 0; frameIndex < 5; frameIndex++)
+            for (var frameIndex = 0; frameIndex < Constants.ProfileGeoFencesCount; frameIndex++)
             {
                 // Frame 0 gives 30 and frame 4 gives 70, so the frame ids occupy 30–76.
                 var offset = 30 + (frameIndex * 10);
@@ -521,7 +521,7 @@ namespace FMAConfigurator.Common.ParameterMapping
         {
             // 500 iButton slots map to ids 3500 through 3999. They are mapped through Global and
             // not Profile.
-            for (var buttonIndex = 0; buttonIndex < 500; buttonIndex++)
+            for (var buttonIndex = 0; buttonIndex < Constants.ProfileIButtonCount; buttonIndex++)
             {
                 var id = 3500 + buttonIndex;
                 // The cell gets the slot number, and the id is taken from the same counter.
@@ -535,10 +535,10 @@ namespace FMAConfigurator.Common.ParameterMapping
         {
             // Only each item's position in the BaseIo group is kept. The number of I/O rows mapped
             // equals the number of items in that group.
-            return from x in IoElementFactory.GetIoTypeItemsByGroup(IoGroup.BaseIo).Select(
+            return from index in IoElementFactory.GetIoTypeItemsByGroup(IoGroup.BaseIo).Select(
                        (x, i) => i)
-                from y in GetIoRowMapping(x)
-                select y;
+                from map in GetIoRowMapping(index)
+                select map;
         }
 
         /// <summary>
@@ -581,10 +581,10 @@ namespace FMAConfigurator.Common.ParameterMapping
         {
             // Same pattern as the base I/O table, but over the LvCanIo group and with a separate
             // offset cache.
-            return from x in IoElementFactory.GetIoTypeItemsByGroup(IoGroup.LvCanIo).Select(
+            return from index in IoElementFactory.GetIoTypeItemsByGroup(IoGroup.LvCanIo).Select(
                        (x, i) => i)
-                from y in GetLvCanRowMapping(x)
-                select y;
+                from map in GetLvCanRowMapping(index)
+                select map;
         }
 
         /// <summary>
@@ -643,9 +643,9 @@ namespace FMAConfigurator.Common.ParameterMapping
             // Each SMS event is paired with its index. The mapped cell is keyed by the event's
             // integer value, while the id comes from its index through the SMS event offsets.
             return
-                from x in IoTypeFactory.GetSmsEvents().Select(
+                from smsEvent in IoTypeFactory.GetSmsEvents().Select(
                     x => new { IoType = x, Index = IoTypeFactory.GetSmsEventIndex(x).Value })
-                select Global.IO(new EventDataSetCell((Int32)x.IoType)).MapsTo(SmsEventOffsetCache.GetOffset(x.Index));
+                select Global.IO(new EventDataSetCell((int)smsEvent.IoType)).MapsTo(SmsEventOffsetCache.GetOffset(smsEvent.Index));
         }  
 
         private static IEnumerable<IParameterMap> GetSleepTimeoutTableMapping()
@@ -659,62 +659,60 @@ namespace FMAConfigurator.Common.ParameterMapping
 
         private static IEnumerable<IParameterMap> GetDismissTsTableMapping()
         {
-            // 0xc9 is 201.
             yield return Global
                 .IO(x => x.DismissTS, x => x.DismissTS)
-                .MapsTo(0xc9);
+                .MapsTo(201);
         }
 
         private static IEnumerable<IParameterMap> GetGnssTableMapping()
         {
-            // 0xca is 202.
             yield return Global
                 .IO(x => x.Gnss, x => x.Gnss)
-                .MapsTo(0xca);
+                .MapsTo(202);
         }
 
         private static IEnumerable<IParameterMap> GetKeywordTableMapping()
         {
-            // 0xcb is 203. The keyword is written through its own cell type.
+            // The keyword is written through its own cell type.
             yield return Global
                 .IO(new KeywordDataSetCell())
-                .MapsTo(0xcb);
+                .MapsTo(203);
         }
 
         private static IEnumerable<IParameterMap> GetRs232TableMapping()
         {
-            // RS-232 settings take the consecutive ids 660 to 667 (0x294 to 0x29b).
+            // RS-232 settings take the consecutive ids 660 to 667.
             yield return Profile
                 .IO(x => x.RS232Settings, x => x.Mode)
-                .MapsTo(0x294);
+                .MapsTo(660);
 
             yield return Profile
                 .IO(x => x.RS232Settings, x => x.Baudrate)
-                .MapsTo(0x295);
+                .MapsTo(661);
 
             yield return Profile
                 .IO(x => x.RS232Settings, x => x.Parity)
-                .MapsTo(0x296);
+                .MapsTo(662);
 
             yield return Profile
                 .IO(x => x.RS232Settings, x => x.Prefix1)
-                .MapsTo(0x297);
+                .MapsTo(663);
 
             yield return Profile
                 .IO(x => x.RS232Settings, x => x.Prefix2)
-                .MapsTo(0x298);
+                .MapsTo(664);
 
             yield return Profile
                 .IO(x => x.RS232Settings, x => x.Prefix3)
-                .MapsTo(0x299);
+                .MapsTo(665);
 
             yield return Profile
                 .IO(x => x.RS232Settings, x => x.PingFilter)
-                .MapsTo(0x29a);
+                .MapsTo(666);
 
             yield return Profile
                 .IO(x => x.RS232Settings, x => x.UnicodeFilter)
-                .MapsTo(0x29b);            
+                .MapsTo(667);            
         }
 
         private static IEnumerable<IParameterMap> GetRs485TableMapping()
@@ -722,11 +720,11 @@ namespace FMAConfigurator.Common.ParameterMapping
             // RS-485 mode and baud rate are ids 690 and 691.
             yield return Profile
                 .IO(x => x.RS485Settings, x => x.Mode)
-                .MapsTo(0x2b2);            
+                .MapsTo(690);            
 
             yield return Profile
                 .IO(x => x.RS485Settings, x => x.Baudrate)
-                .MapsTo(0x2b3);
+                .MapsTo(691);
         }   
 
         private static IEnumerable<IParameterMap> GetLlsSensorsTableMapping()
@@ -734,23 +732,23 @@ namespace FMAConfigurator.Common.ParameterMapping
             // The five LLS sensor ids are 700 to 704.
             yield return Profile
                     .IO(x => x.LlsSensors, x => x.Sensor1Id)
-                    .MapsTo(0x2bc);
+                    .MapsTo(700);
 
             yield return Profile
                 .IO(x => x.LlsSensors, x => x.Sensor2Id)
-                .MapsTo(0x2bd);
+                .MapsTo(701);
 
             yield return Profile
                 .IO(x => x.LlsSensors, x => x.Sensor3Id)
-                .MapsTo(0x2be);
+                .MapsTo(702);
 
             yield return Profile
                 .IO(x => x.LlsSensors, x => x.Sensor4Id)
-                .MapsTo(0x2bf);
+                .MapsTo(703);
 
             yield return Profile
                 .IO(x => x.LlsSensors, x => x.Sensor5Id)
-                .MapsTo(0x2c0);
+                .MapsTo(704);
         }
     }
 }

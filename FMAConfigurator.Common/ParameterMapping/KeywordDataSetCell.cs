@@ -9,8 +9,7 @@ namespace FMAConfigurator.Common.ParameterMapping
 
         protected override object GetValue(Profile profile)
         {
-            string keyword = profile.Security[0].Keyword;
-            return keyword;
+            return profile.Security[0].Keyword;
         }
 
         protected override void SetValue(Profile profile, string value)

@@ -8,7 +8,7 @@ namespace Jalterex.Common
     /// </summary>
     public interface IEncoding<TCodableData>
     {
-        void Encode(TCodableData obj, IBitWriter writer);
+        void Encode(TCodableData data, IBitWriter writer);
 
         TCodableData Decode(IBitReader reader);
     }
