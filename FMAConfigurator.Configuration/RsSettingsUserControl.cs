@@ -153,7 +153,7 @@ namespace FMAConfigurator.Configuration
 
         private void OnRsSensorParamsChanged(object sender, EventArgs e)
         {
-            GetSensorValues(_rsSensorControls, "", "0");
+            SaveSensorValues(_rsSensorControls, "", "0");
         }
 
         /// <summary>
@@ -164,7 +164,7 @@ namespace FMAConfigurator.Configuration
         /// first row after sorting wins and the other text is dropped, which leaves some slot
         /// unfilled.
         /// </summary>
-        private void GetSensorValues(List<KeyValuePair<ComboBox, TextBox>> sensorControls, string emptyValue,
+        private void SaveSensorValues(List<KeyValuePair<ComboBox, TextBox>> sensorControls, string emptyValue,
             string emptyValueReplacement)
         {
             sensorControls.Sort((x, y) => x.Key.SelectedIndex.CompareTo(y.Key.SelectedIndex));
@@ -222,7 +222,7 @@ namespace FMAConfigurator.Configuration
 
             // Get sensor types from profile
             var sensors = Profile.GetSensors();
-            var availableValues = new bool[sensors.Length];
+            var takenSlots = new bool[sensors.Length];
 
             // Update controls for valid values first
             foreach (var cPair in sensorControls)
@@ -240,7 +240,7 @@ namespace FMAConfigurator.Configuration
                 comboBox.SelectedIndexChanged -= sensorChangedHandler;
                 comboBox.SelectedIndex = index;
                 comboBox.SelectedIndexChanged += sensorChangedHandler;
-                availableValues[index] = true;
+                takenSlots[index] = true;
             }
 
             foreach (var cPair in sensorControls)
@@ -252,9 +252,9 @@ namespace FMAConfigurator.Configuration
                 {
                     continue;
                 }
-                var index = Array.IndexOf(availableValues, false);
+                var index = Array.IndexOf(takenSlots, false);
                 // Handlers are detached, as in the first pass, so these programmatic changes do
-                // not run GetSensorValues and re-sort the list while it is being enumerated. Each
+                // not run SaveSensorValues and re-sort the list while it is being enumerated. Each
                 // slot then shows the profile's own value, so nothing needs writing back.
                 comboBox.SelectedIndexChanged -= sensorChangedHandler;
                 comboBox.SelectedIndex = index;
@@ -263,7 +263,7 @@ namespace FMAConfigurator.Configuration
                 textBox.TextChanged -= sensorChangedHandler;
                 textBox.Text = sensors[index] == emptyValue ? emptyValueReplacement : sensors[index];
                 textBox.TextChanged += sensorChangedHandler;
-                availableValues[index] = true;
+                takenSlots[index] = true;
             }
         }
 

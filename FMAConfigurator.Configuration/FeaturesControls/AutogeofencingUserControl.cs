@@ -23,8 +23,8 @@ namespace FMAConfigurator.Configuration.FeaturesControls
             // constructor runs.
             activeComboBox.Initialize(AutoGeofencingStatus);
             autoGeofencingDeactivateByComboBox.Initialize(ResourceHelper.GetValueResourceArray<byte, AutoGeofencingDeactivationSource>());
-            // Only priorities whose key is below 2 are offered, which means keys 0 and 1.
-            autoGeofencingPriorityComboBox.Initialize(ResourceHelper.GetValueResourceArray<byte, IoPriority>().Where(p => p.Key < 2).ToArray());
+            // Only priorities below Panic are offered, which means keys 0 and 1.
+            autoGeofencingPriorityComboBox.Initialize(ResourceHelper.GetValueResourceArray<byte, IoPriority>().Where(p => p.Key < (byte)IoPriority.Panic).ToArray());
             autoGeofencingEventComboBox.Initialize(ResourceHelper.GetValueResourceArray<byte, GeofencingEvents>().ToArray());
 
             pictureAutoGeofencing.BackgroundImageLayout = ImageLayout.Zoom;
@@ -32,7 +32,7 @@ namespace FMAConfigurator.Configuration.FeaturesControls
 
             autoGeofencingActivationTimoutNumericUpDown.Minimum = 0;
             // The upper limit of 65535 is the largest value an unsigned 16-bit number can hold.
-            autoGeofencingActivationTimoutNumericUpDown.Maximum = 65535;
+            autoGeofencingActivationTimoutNumericUpDown.Maximum = ushort.MaxValue;
 
             autoGeofencingRadiusNumericUpDown.Minimum = 0;
             autoGeofencingRadiusNumericUpDown.Maximum = 1000000;

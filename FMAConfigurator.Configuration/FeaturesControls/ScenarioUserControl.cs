@@ -21,11 +21,11 @@ namespace FMAConfigurator.Configuration.FeaturesControls
         private readonly List<Control> _overspeedingControls;
         private readonly List<Control> _iButtonControls;
         #region DataBindings
-        BindingSource _bindingSource1;
-        BindingSource _bindingSource2;
-        BindingSource _bindingSource3;
-        BindingSource _bindingSource4;
-        BindingSource _bindingSource5;
+        BindingSource _greenDrivingBindingSource;
+        BindingSource _overSpeedingBindingSource;
+        BindingSource _jammingBindingSource;
+        BindingSource _immobilizerBindingSource;
+        BindingSource _iButtonDetectionBindingSource;
 
         #endregion
         #region Designer
@@ -106,12 +106,11 @@ namespace FMAConfigurator.Configuration.FeaturesControls
         /// </summary>
         public static KeyValuePair<byte, string>[] GetDoutControlOptionsWithoutDout2()
         {
-            var doutOptions = new[]
+            return new[]
             {
                 new KeyValuePair<byte, string>(0, Resources.Disabled),
                 new KeyValuePair<byte, string>(1, Resources.DigitalOutput1)
             };
-            return doutOptions;
         }
 
         /// <summary>
@@ -120,13 +119,12 @@ namespace FMAConfigurator.Configuration.FeaturesControls
         /// </summary>
         public static KeyValuePair<byte, string>[] GetDoutControlOptionsDefault()
         {
-            var doutOptions = new[]
+            return new[]
             {
                 new KeyValuePair<byte, string>(0, Resources.Disabled),
                 new KeyValuePair<byte, string>(1, Resources.DigitalOutput1),
                 new KeyValuePair<byte, string>(2, Resources.DigitalOutput2)
             };
-            return doutOptions;
         }
 
         /// <summary>
@@ -134,13 +132,12 @@ namespace FMAConfigurator.Configuration.FeaturesControls
         /// </summary>
         public static KeyValuePair<byte, string>[] GetJammingSensitivityOptions()
         {
-            var jammingSensitivityOptions = new[]
+            return new[]
             {
                 new KeyValuePair<byte, string>(0, Resources.LowSensitivity),
                 new KeyValuePair<byte, string>(1, Resources.MediumSensitivity),
                 new KeyValuePair<byte, string>(2, Resources.HighSensitivity),
             };
-            return jammingSensitivityOptions;
         }
 
         /// <summary>
@@ -148,13 +145,12 @@ namespace FMAConfigurator.Configuration.FeaturesControls
         /// </summary>
         public static KeyValuePair<byte, string>[] GetGreenDrivingSource()
         {
-            var greenDrivingSource = new[]
+            return new[]
             {
                 new KeyValuePair<byte, string>(0, Resources.GreenDrivingSource_GPS),
                 new KeyValuePair<byte, string>(1,
                     Resources.GreenDrivingSource_Accelerometer),
             };
-            return greenDrivingSource;
         }
 
         #endregion
@@ -204,58 +200,58 @@ namespace FMAConfigurator.Configuration.FeaturesControls
         {
             base.SetDataBindings();
             RegisterBindingSource(x =>  x.GreenDriving);
-            _bindingSource1 = new BindingSource(_profile.GreenDriving, string.Empty);
+            _greenDrivingBindingSource = new BindingSource(_profile.GreenDriving, string.Empty);
             // OnPropertyChanged writes to the profile as soon as the selection changes, not when
             // focus leaves. This keeps the profile current when the Check methods pass it to the
             // calculator.
-            greenDrivingComboBox.DataBindings.Add("SelectedValue", _bindingSource1, "GreenDrivingEnable", false, DataSourceUpdateMode.OnPropertyChanged);
-            greenDrivingDoutControlComboBox.DataBindings.Add("SelectedValue", _bindingSource1, "GreenDrivingDoutControl",
+            greenDrivingComboBox.DataBindings.Add("SelectedValue", _greenDrivingBindingSource, "GreenDrivingEnable", false, DataSourceUpdateMode.OnPropertyChanged);
+            greenDrivingDoutControlComboBox.DataBindings.Add("SelectedValue", _greenDrivingBindingSource, "GreenDrivingDoutControl",
                 false, DataSourceUpdateMode.OnPropertyChanged);
             // The sliders bind through the source registered for the green driving table, not
-            // through _bindingSource1.
-            var sliderBindingSource = GetBindingSource((Profile.GreenDriving).TableName);
+            // through _greenDrivingBindingSource.
+            var sliderBindingSource = GetBindingSource(Profile.GreenDriving.TableName);
             maxAccSliderUserControl.SetDataBindings(sliderBindingSource, "MaxAccelerationForce");
             maxBrakeSliderUserControl.SetDataBindings(sliderBindingSource, "MaxBrakingForce");
             maxCornerSliderUserControl.SetDataBindings(sliderBindingSource, "MaxCorneringAngle");
-            greenDrivingSourceComboBox.DataBindings.Add("SelectedValue", _bindingSource1, "GreenDrivingSource", false, DataSourceUpdateMode.OnPropertyChanged);
+            greenDrivingSourceComboBox.DataBindings.Add("SelectedValue", _greenDrivingBindingSource, "GreenDrivingSource", false, DataSourceUpdateMode.OnPropertyChanged);
 
             RegisterBindingSource(x => x.OverSpeeding);
-            _bindingSource2 = new BindingSource(_profile.OverSpeeding, string.Empty);
-            overSpeedingComboBox.DataBindings.Add("SelectedValue", _bindingSource2, "OverSpeedingEnable", false,
+            _overSpeedingBindingSource = new BindingSource(_profile.OverSpeeding, string.Empty);
+            overSpeedingComboBox.DataBindings.Add("SelectedValue", _overSpeedingBindingSource, "OverSpeedingEnable", false,
                 DataSourceUpdateMode.OnPropertyChanged);
-            overSpeedingDoutControlComboBox.DataBindings.Add("SelectedValue", _bindingSource2, "OverSpeedingDoutControl",
+            overSpeedingDoutControlComboBox.DataBindings.Add("SelectedValue", _overSpeedingBindingSource, "OverSpeedingDoutControl",
                 false, DataSourceUpdateMode.OnPropertyChanged);
-            maxSpeedNumericUpDown.DataBindings.Add("Text", _bindingSource2, "MaxAllowedSpeed", false, DataSourceUpdateMode.OnPropertyChanged);
+            maxSpeedNumericUpDown.DataBindings.Add("Text", _overSpeedingBindingSource, "MaxAllowedSpeed", false, DataSourceUpdateMode.OnPropertyChanged);
 
             RegisterBindingSource(x => x.Jamming);
-            _bindingSource3 = new BindingSource(_profile.Jamming, string.Empty);
-            jammingComboBox.DataBindings.Add("SelectedValue", _bindingSource3, "JammingEnable", false,
+            _jammingBindingSource = new BindingSource(_profile.Jamming, string.Empty);
+            jammingComboBox.DataBindings.Add("SelectedValue", _jammingBindingSource, "JammingEnable", false,
                 DataSourceUpdateMode.OnPropertyChanged);
-            jammingDoutControlComboBox.DataBindings.Add("SelectedValue", _bindingSource3, "JammingDoutControl", false,
+            jammingDoutControlComboBox.DataBindings.Add("SelectedValue", _jammingBindingSource, "JammingDoutControl", false,
                 DataSourceUpdateMode.OnPropertyChanged);
-            jammingSensitivityComboBox.DataBindings.Add("SelectedValue", _bindingSource3, "JammingSensitivity", false,
+            jammingSensitivityComboBox.DataBindings.Add("SelectedValue", _jammingBindingSource, "JammingSensitivity", false,
                 DataSourceUpdateMode.OnPropertyChanged);
-            jammingTimeoutNumericUpDown.DataBindings.Add("Text", _bindingSource3, "JammingTimeout", false,
+            jammingTimeoutNumericUpDown.DataBindings.Add("Text", _jammingBindingSource, "JammingTimeout", false,
                 DataSourceUpdateMode.OnPropertyChanged);
-            jammingDoutDurationNumericUpDown.DataBindings.Add("Text", _bindingSource3, "JammingPulseDuration", false,
+            jammingDoutDurationNumericUpDown.DataBindings.Add("Text", _jammingBindingSource, "JammingPulseDuration", false,
                 DataSourceUpdateMode.OnPropertyChanged);
 
             RegisterBindingSource(x => x.Immobilizer);
-            _bindingSource4 = new BindingSource(_profile.Immobilizer, string.Empty);
-            immobilizerComboBox.DataBindings.Add("SelectedValue", _bindingSource4, "ImmobilizerEnable", false,
+            _immobilizerBindingSource = new BindingSource(_profile.Immobilizer, string.Empty);
+            immobilizerComboBox.DataBindings.Add("SelectedValue", _immobilizerBindingSource, "ImmobilizerEnable", false,
                 DataSourceUpdateMode.OnPropertyChanged);
-            immobilizerDoutConrolComboBox.DataBindings.Add("SelectedValue", _bindingSource4, "ImmobilizerDoutControl", false,
+            immobilizerDoutConrolComboBox.DataBindings.Add("SelectedValue", _immobilizerBindingSource, "ImmobilizerDoutControl", false,
                 DataSourceUpdateMode.OnPropertyChanged);
-            iButtionListCheckingComboBox.DataBindings.Add("SelectedValue", _bindingSource4, "AuthorizationBy", false,
+            iButtionListCheckingComboBox.DataBindings.Add("SelectedValue", _immobilizerBindingSource, "AuthorizationBy", false,
                 DataSourceUpdateMode.OnPropertyChanged);
-            ignitionOffTimeoutNumericUpDown.DataBindings.Add("Text", _bindingSource4, "IgnitionOffTimeout", false,
+            ignitionOffTimeoutNumericUpDown.DataBindings.Add("Text", _immobilizerBindingSource, "IgnitionOffTimeout", false,
                 DataSourceUpdateMode.OnPropertyChanged);
 
             RegisterBindingSource(x => x.iButtonDetection);
-            _bindingSource5 = new BindingSource(_profile.iButtonDetection, string.Empty);
-            iButtonDetectionComboBox.DataBindings.Add("SelectedValue", _bindingSource5, "iButtonDetectionEnable", false,
+            _iButtonDetectionBindingSource = new BindingSource(_profile.iButtonDetection, string.Empty);
+            iButtonDetectionComboBox.DataBindings.Add("SelectedValue", _iButtonDetectionBindingSource, "iButtonDetectionEnable", false,
                 DataSourceUpdateMode.OnPropertyChanged);
-            iButtonDetectionDoutControlComboBox.DataBindings.Add("SelectedValue", _bindingSource5, "iButtonDetectionDoutControl", false,
+            iButtonDetectionDoutControlComboBox.DataBindings.Add("SelectedValue", _iButtonDetectionBindingSource, "iButtonDetectionDoutControl", false,
                 DataSourceUpdateMode.OnPropertyChanged);
             // These run after every binding is in place, so each panel's enabled state matches the
             // values just loaded from the profile. A later call overrides an earlier one when both
@@ -310,7 +306,7 @@ namespace FMAConfigurator.Configuration.FeaturesControls
             maxCornerSliderUserControl.Enabled = state;
             // The enable state changes which outputs are in use, so the shared calculator is
             // refreshed from the profile after each change.
-            FMAConfigurator.Configuration.IoCalculator.Instance.Update(Profile);
+            IoCalculator.Instance.Update(Profile);
         }
 
         private void CheckOverSpeedingEnable()
@@ -318,7 +314,7 @@ namespace FMAConfigurator.Configuration.FeaturesControls
             bool state = Convert.ToBoolean(overSpeedingComboBox.SelectedValue);
             overSpeedingDoutControlComboBox.Enabled = state;
             maxSpeedNumericUpDown.Enabled = state;
-            FMAConfigurator.Configuration.IoCalculator.Instance.Update(Profile);
+            IoCalculator.Instance.Update(Profile);
         }
 
         private void CheckJammingEnable()
@@ -328,7 +324,7 @@ namespace FMAConfigurator.Configuration.FeaturesControls
             jammingSensitivityComboBox.Enabled = state;
             jammingTimeoutNumericUpDown.Enabled = state;
             jammingDoutDurationNumericUpDown.Enabled = state;
-            FMAConfigurator.Configuration.IoCalculator.Instance.Update(Profile);
+            IoCalculator.Instance.Update(Profile);
         }
 
         private void CheckImmobilizerEnable()
@@ -347,14 +343,14 @@ namespace FMAConfigurator.Configuration.FeaturesControls
             {
                 iButtonsButton.Enabled = state;
             }
-            FMAConfigurator.Configuration.IoCalculator.Instance.Update(Profile);
+            IoCalculator.Instance.Update(Profile);
         }
 
         private void CheckiButtonDetectionEnable()
         {
             bool state = Convert.ToBoolean(iButtonDetectionComboBox.SelectedValue);
             iButtonDetectionDoutControlComboBox.Enabled = state;
-            FMAConfigurator.Configuration.IoCalculator.Instance.Update(Profile);
+            IoCalculator.Instance.Update(Profile);
         }
 
         /// <summary>
@@ -367,7 +363,7 @@ namespace FMAConfigurator.Configuration.FeaturesControls
             iButtonsButton.Enabled = state;
         }
 
-        private void iButtonComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        private void iButtionListCheckingComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             CheckIButtonListButton();
         }
@@ -496,8 +492,8 @@ namespace FMAConfigurator.Configuration.FeaturesControls
             // public parameterless SwitchNavigationControlToIButton, or InvokeMember throws.
             // FindForm returns null when the control is not on a form.
             var button = (Button)sender;
-            var form = button.FindForm().GetType();
-            form.InvokeMember("SwitchNavigationControlToIButton", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, button.FindForm(), new object[] { });
+            var formType = button.FindForm().GetType();
+            formType.InvokeMember("SwitchNavigationControlToIButton", BindingFlags.Instance | BindingFlags.Public | BindingFlags.InvokeMethod, null, button.FindForm(), new object[] { });
         }
 
         private void greenDrivingComboBox_SelectedIndexChanged(object sender, EventArgs e)
@@ -822,7 +818,7 @@ namespace FMAConfigurator.Configuration.FeaturesControls
             this.iButtionListCheckingComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.iButtionListCheckingComboBox.FormattingEnabled = true;
             this.iButtionListCheckingComboBox.Name = "iButtionListCheckingComboBox";
-            this.iButtionListCheckingComboBox.SelectedIndexChanged += new System.EventHandler(this.iButtonComboBox_SelectedIndexChanged);
+            this.iButtionListCheckingComboBox.SelectedIndexChanged += new System.EventHandler(this.iButtionListCheckingComboBox_SelectedIndexChanged);
             // 
             // immobilaizerDoutControlLabel
             // 

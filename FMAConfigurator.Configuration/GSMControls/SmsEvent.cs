@@ -14,10 +14,10 @@ namespace FMAConfigurator.Configuration.GSMControls
         private Profile.SmsEventRow _row;
         private bool _visible = true;
 
-        public SmsEvent(IoType ioType, string text)
+        public SmsEvent(IoType ioType, string description)
         {
             IoType = ioType;
-            Description = text;
+            Description = description;
         }
 
         public event PropertyChangedEventHandler PropertyChanged;

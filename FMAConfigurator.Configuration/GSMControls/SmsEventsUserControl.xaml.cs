@@ -24,7 +24,7 @@ namespace FMAConfigurator.Configuration.GSMControls
         {
             InitializeComponent();
             Localize();
-            // Positions in this list drive SetSMSEventVisibilty. Sorting by enum value fixes
+            // Positions in this list drive SetSmsEventVisibility. Sorting by enum value fixes
             // them, so any enum change shifts which entries get hidden.
             SmsEvents = Enum.GetValues(typeof(IoType)).Cast<IoType>().
                           OrderBy(x => x).Select(x => new SmsEvent(x, x.ResourceString())).ToList();
@@ -83,11 +83,11 @@ namespace FMAConfigurator.Configuration.GSMControls
 
         private void AllCanModeChanged(object sender, AllCanModeChangedEventArgs e)
         {
-            SetSMSEventVisibilty(AllCanVersion.Instance.Mode);
+            SetSmsEventVisibility(AllCanVersion.Instance.Mode);
             OnPropertyChanged("Visible");
         }
 
-        public void SetSMSEventVisibilty(AllCanMode isLVAN200)
+        public void SetSmsEventVisibility(AllCanMode mode)
         {
 
             // Hide everything first, so entries that match no rule below stay hidden.
@@ -95,39 +95,39 @@ namespace FMAConfigurator.Configuration.GSMControls
             
             // i is the position in SmsEvents, not the IoType value, so all the index ranges below
             // depend on the enum order set in the constructor.
-            for (int i = 0; i < SmsEvents.ToArray().Length; i++)
+            for (int i = 0; i < SmsEvents.Count; i++)
             {
                 // Positions below 47 and from 130 up are shown in every mode.
                 if (i < 47 || i >= 130)
                 {
-                    SmsEvents.ToArray()[i].Visible = true;
+                    SmsEvents[i].Visible = true;
                 }
-                else if (i >= 47 && i < 130)
+                else
                 {
-                    if (isLVAN200 == AllCanMode.LvCan200)
+                    if (mode == AllCanMode.LvCan200)
                     {
                         // LVCAN200 shows only 47–54, 64, 100 and 126–129 of the 47–129 range.
                         if ((i >= 47 && i < 55) || i == 64 || (i == 100) || (i >= 126 && i < 130))
                         {
-                            SmsEvents.ToArray()[i].Visible = true;
+                            SmsEvents[i].Visible = true;
                         }
                     }
-                    else if (isLVAN200 == AllCanMode.AllCan300)
+                    else if (mode == AllCanMode.AllCan300)
                     {
                         // LVCAN300 hides only 126–128; 129 stays visible.
                         if (i >= 126 && i < 129)
                         {
-                            SmsEvents.ToArray()[i].Visible = false;
+                            SmsEvents[i].Visible = false;
                         }
                         else
                         {
-                            SmsEvents.ToArray()[i].Visible = true;
+                            SmsEvents[i].Visible = true;
                         }
                     }
                     else
                     {
                         // Any other mode shows the whole 47–129 range.
-                        SmsEvents.ToArray()[i].Visible = true;
+                        SmsEvents[i].Visible = true;
                     }
                 }
             }

@@ -27,7 +27,7 @@ namespace FMAConfigurator.Configuration.GSMControls
         /// Matches the MaxInputLength of 16 on both grid columns. Pasted text is cut to this length
         /// because setting a cell value in code skips MaxInputLength.
         /// </summary>
-        private const int DefaultPhoneNumberLength = 16;
+        private const int MaxPhoneNumberLength = 16;
 
         #endregion
 
@@ -192,9 +192,9 @@ namespace FMAConfigurator.Configuration.GSMControls
                         if (columns.Length >= 1)
                         {
                             string value = columns[0].Replace(" ", string.Empty);
-                            if (value.Length > DefaultPhoneNumberLength)
+                            if (value.Length > MaxPhoneNumberLength)
                             {
-                                value = value.Substring(0, DefaultPhoneNumberLength);
+                                value = value.Substring(0, MaxPhoneNumberLength);
                             }
                             phoneNumbersNumberedDataGridView.Rows[rowIndex].Cells["AuthPhoneNum"].Value = value;
                             // Setting the value raises ColumnChanging on the bound row. Refreshing
@@ -293,8 +293,8 @@ namespace FMAConfigurator.Configuration.GSMControls
         private void smsWeekTimeButton_Click(object sender, EventArgs e)
         {
             // This assumes SSMSWTime always has a first row with a string WeekTime.
-            string s = (string) Profile.SSMSWTime.Rows[0]["WeekTime"];
-            using (WeekTimeForm weekTimeForm = new WeekTimeForm(s, Resources.SmsWeekTimeSettings))
+            string weekTime = (string) Profile.SSMSWTime.Rows[0]["WeekTime"];
+            using (WeekTimeForm weekTimeForm = new WeekTimeForm(weekTime, Resources.SmsWeekTimeSettings))
             {
                 weekTimeForm.ShowDialog();
                 switch (weekTimeForm.DialogResult)
@@ -344,9 +344,9 @@ namespace FMAConfigurator.Configuration.GSMControls
                         if (columns.Length >= 1)
                         {
                             string value = columns[0].Replace(" ", string.Empty);
-                            if (value.Length > DefaultPhoneNumberLength)
+                            if (value.Length > MaxPhoneNumberLength)
                             {
-                                value = value.Substring(0, DefaultPhoneNumberLength);
+                                value = value.Substring(0, MaxPhoneNumberLength);
                             }
                             eventNumbersNumberedDataGridView.Rows[rowIndex].Cells["SMSAuthPhoneNum"].Value = value;
                             eventNumbersNumberedDataGridView.UpdateRowErrorText(rowIndex);

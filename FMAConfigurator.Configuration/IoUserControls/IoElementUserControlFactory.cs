@@ -11,7 +11,7 @@ namespace FMAConfigurator.Configuration.IoUserControls
         /// </summary>
         public static IEnumerable<IIoElement> Create(IoGroup group)
         {
-            return GetElementRows(group).Select(x => (IIoElement)new IoElementUserControl(x.Key, x.Value, group));
+            return GetElementRows(group).Select(x => new IoElementUserControl(x.Key, x.Value, group));
         }
 
         /// <summary>

@@ -23,9 +23,9 @@ namespace FMAConfigurator.Configuration.IoUserControls
         }
         private readonly KeyValuePair<byte, string>[] _canTypes = new[]
         {
-            new KeyValuePair<byte, string>(0, Properties.Resources.AutoDetect),
-            new KeyValuePair<byte, string>(1, Properties.Resources.LVCAN200),
-            new KeyValuePair<byte, string>(2, Properties.Resources.ALLCAN300)
+            new KeyValuePair<byte, string>((byte)AllCanMode.Auto, Properties.Resources.AutoDetect),
+            new KeyValuePair<byte, string>((byte)AllCanMode.LvCan200, Properties.Resources.LVCAN200),
+            new KeyValuePair<byte, string>((byte)AllCanMode.AllCan300, Properties.Resources.ALLCAN300)
         };
 
         public IEnumerable<KeyValuePair<byte, string>> CanTypes
@@ -67,7 +67,7 @@ namespace FMAConfigurator.Configuration.IoUserControls
                 // when no row is bound or the value is unchanged.
                 AllCanVersion.Instance.Mode=(AllCanMode) value;
 
-                if ((CanRowView==null)||(value.Equals(Convert.ToByte(CanRowView["CanMode"]))))
+                if ((CanRowView==null)||(value == Convert.ToByte(CanRowView["CanMode"])))
                     return;
 
                 CanRowView["CanMode"] = value;
@@ -100,11 +100,11 @@ namespace FMAConfigurator.Configuration.IoUserControls
 
             Elements = new List<IIoElement>();
 
-            foreach (var c in ioElementControls)
+            foreach (var element in ioElementControls)
             {
-                c.EnableChanged += OnElementUserControlEnableChanged;
-                c.IoSizeChanged += OnElementUserControlIoSizeChanged;
-                Elements.Add(c);
+                element.EnableChanged += OnElementUserControlEnableChanged;
+                element.IoSizeChanged += OnElementUserControlIoSizeChanged;
+                Elements.Add(element);
             }
         }
 
@@ -170,7 +170,7 @@ namespace FMAConfigurator.Configuration.IoUserControls
 
             // The sort must be applied before the loop below, because rows are picked by position.
             // Each element's Index must be its position in this IOId-then-ProfileID order.
-            table.DefaultView.Sort = string.Format("IOId ASC, ProfileID ASC");
+            table.DefaultView.Sort = "IOId ASC, ProfileID ASC";
 
             // Until this runs, _profile is null, and UpdateBytesAvailable passes that null on.
             _profile = profile;
@@ -179,11 +179,9 @@ namespace FMAConfigurator.Configuration.IoUserControls
             // index throw.
             CanRowView = _profile.Can.DefaultView[0];
 
-            DataRowView rowView;
-
             foreach (var element in Elements)
             {
-                rowView = table.DefaultView[element.Index];
+                var rowView = table.DefaultView[element.Index];
                 element.SetDataBindings(profile, rowView);
             }
 

@@ -82,9 +82,9 @@ namespace FMAConfigurator.Configuration.IoUserControls
 			{
 				if (HardwareRevision.Instance.IsFM1125Hw())
 				{
-					if (type.Equals(IoType.Din2))
+					if (type == IoType.Din2)
 					{
-						if (enable.Equals(true))
+						if (enable)
 						{
 							Elements.Find(x => x.IoType == IoType.Ain1).Enable = false;
 							Elements.Find(x => x.IoType == IoType.Ain1).Visible = false;
@@ -95,9 +95,9 @@ namespace FMAConfigurator.Configuration.IoUserControls
 						}
 					}
 
-					if (type.Equals(IoType.Ain1))
+					if (type == IoType.Ain1)
 					{
-						if (enable.Equals(true))
+						if (enable)
 						{
 							Elements.Find(x => x.IoType == IoType.Din2).Enable = false;
 							Elements.Find(x => x.IoType == IoType.Din2).Visible = false;
@@ -116,18 +116,18 @@ namespace FMAConfigurator.Configuration.IoUserControls
 			}
 			else
 			{
-				if (type.Equals(IoType.Din2))
+				if (type == IoType.Din2)
 				{
-					bool check = Elements.Find(x => x.IoType == IoType.Ain1).Enable;
-					if (check.Equals(true) && enable.Equals(true))
+					bool ain1Enabled = Elements.Find(x => x.IoType == IoType.Ain1).Enable;
+					if (ain1Enabled && enable)
 					{
 						Elements.Find(x => x.IoType == IoType.Ain1).Enable = false;
 						MessageBox.Show("Please connect device for correct configuration!","Information",MessageBoxButtons.OK);
 					}
 				}
-				if (type.Equals(IoType.Ain1))
+				if (type == IoType.Ain1)
 				{
-					if (Elements.Find(x => x.IoType == IoType.Din2).Enable.Equals(true) && enable.Equals(true))
+					if (Elements.Find(x => x.IoType == IoType.Din2).Enable && enable)
 					{
 						Elements.Find(x => x.IoType == IoType.Din2).Enable = false;
 						MessageBox.Show("Please connect device for correct configuration!", "Information", MessageBoxButtons.OK);
@@ -156,7 +156,7 @@ namespace FMAConfigurator.Configuration.IoUserControls
 			var ioTable = ioTableSelector(profile);
 			// The view is ordered by IOId then ProfileID, and each element's Index selects its row
 			// in that order.
-			ioTable.DefaultView.Sort = string.Format("IOId ASC, ProfileID ASC");
+			ioTable.DefaultView.Sort = "IOId ASC, ProfileID ASC";
 			// Until this is set, UpdateBytesAvailable passes a null profile.
 			_profile = profile;
 			foreach (var element in Elements)
@@ -171,7 +171,7 @@ namespace FMAConfigurator.Configuration.IoUserControls
 		public void HardwareRevisionChanged()
 		{
 
-			Elements.ForEach(delegate (IIoElement x) { x.Visible = HardwareRevision.Instance.IsIoElementConfigurable(x.IoType); });
+			Elements.ForEach(x => x.Visible = HardwareRevision.Instance.IsIoElementConfigurable(x.IoType));
 		}
 
 		public void DeviceConnected()
@@ -183,7 +183,7 @@ namespace FMAConfigurator.Configuration.IoUserControls
 		{			
 			// With no device there is no hardware revision to filter by, so every element is
 			// shown.
-			Elements.ForEach(delegate (IIoElement x) { x.Visible = true; });
+			Elements.ForEach(x => x.Visible = true);
 		}
 
 		public event PropertyChangedEventHandler PropertyChanged;
