@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using FMAConfigurator.Protocol.Parsing;
+using FMAConfigurator.Common;
 
 namespace FMAConfigurator.Protocol.Parsing
 {
@@ -8,11 +8,9 @@ namespace FMAConfigurator.Protocol.Parsing
 	/// </summary>
 	internal static class GlobalProfileExtensions
 	{
-		private const int SmsEventNum = 142;
-
 		public static IList<IGlobalProfileResponse> AddSmsEventsResponses(this IList<IGlobalProfileResponse> globalProfileResponses)
 		{
-			for(int i = 0; i < SmsEventNum; i++)
+			for(int i = 0; i < Constants.SmsEventCount; i++)
 			{
 				globalProfileResponses.Add(new GlobalProfileResponseSmsEvent(i));	
 			}

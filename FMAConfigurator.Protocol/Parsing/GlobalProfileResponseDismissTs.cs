@@ -32,13 +32,13 @@ namespace FMAConfigurator.Protocol.Parsing
 
         public override Regex ResponseRegex
         {
-            get { return DisimissTsRegex; }
+            get { return DismissTsRegex; }
         }
 
         /// <summary>
         /// Only one digit is accepted, so the value ranges from 0 to 9.
         /// </summary>
-        private static readonly Regex DisimissTsRegex = new Regex(
+        private static readonly Regex DismissTsRegex = new Regex(
             @"S:DismissTS:(?<dismissTS>\d)" + "\r", 
             RegexOptions.Compiled | RegexOptions.CultureInvariant);
     }

@@ -34,10 +34,10 @@ namespace FMAConfigurator.Protocol.Parsing
 
 	    public override Regex ResponseRegex
         {
-            get { return SleetTimeoutRegex; }
+            get { return SleepTimeoutRegex; }
         }
 
-        private static readonly Regex SleetTimeoutRegex = new Regex(
+        private static readonly Regex SleepTimeoutRegex = new Regex(
             @"S:SleepTmo:(?<sleepTMO>\d+)" + "\r", 
             RegexOptions.Compiled | RegexOptions.CultureInvariant);
     }

@@ -24,7 +24,7 @@ namespace FMAConfigurator.Protocol.Parsing
             var data = match.Groups["data"].Value.Split(',');
             // Exactly 83 fields are required. Any other count is rejected, and the table is left
             // untouched.
-            if (data.Length != 83)
+            if (data.Length != Constants.ProfileLvCanCount)
             {
                 match = Match.Empty;
                 return false;
@@ -63,7 +63,7 @@ namespace FMAConfigurator.Protocol.Parsing
                 bool lvcanDataIsEmpty = true;
                 foreach (Profile.LvCanDataRow row in _profile.LvCanData)
                 {
-                    if ((row.Value.ToString().Length > 0 && row.Value.ToString() != "0") && (row.Value.ToString() != "0.0") && (row.Value.ToString() != "0.00") && (row.Value.ToString() != "0.000"))
+                    if (row.Value.Length > 0 && row.Value != "0" && row.Value != "0.0" && row.Value != "0.00" && row.Value != "0.000")
                     {
                         lvcanDataIsEmpty = false;
                         break;

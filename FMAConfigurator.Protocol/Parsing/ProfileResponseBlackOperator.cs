@@ -16,7 +16,7 @@ namespace FMAConfigurator.Protocol.Parsing
         {
             var blackOperators = ResponseMatch.Groups["blackOperatorCodes"].Value.Split(',');
             // The regex guarantees 50 fields, so the indexes 0 to 49 are always present.
-            for (int i = 0; i < 50; i++)
+            for (int i = 0; i < Constants.ProfileBlackOperatorsCount; i++)
             {
                 Profile.BlackOperatorsListRow blackOperator = profile.BlackOperatorsList.NewBlackOperatorsListRow();
                 blackOperator.ProfileId = profile.CurrentProfileId;
@@ -35,7 +35,7 @@ namespace FMAConfigurator.Protocol.Parsing
             get
             {
                 var defaultCodes = string.Empty;
-                for (int i = 1; i < 50; i++)
+                for (int i = 1; i < Constants.ProfileBlackOperatorsCount; i++)
                 {
                     defaultCodes += ",0";
                 }

@@ -19,7 +19,7 @@ namespace FMAConfigurator.Protocol.Parsing
             _geofenceRegex = new Regex("P:SGeofence:"
                                       + @"(?<frameBorderSize>\d+)"
                                       + @"(?<frames>(,(\d,\d,\d(,\s?[-+]?\d+.\d+){4})){"
-                                      + 5 + "})" +
+                                      + Constants.ProfileGeoFencesCount + "})" +
                                       ProtocolConstants.EndOfPacketMark,
                                       RegexOptions.Compiled | RegexOptions.CultureInvariant);
         }
@@ -67,7 +67,7 @@ namespace FMAConfigurator.Protocol.Parsing
             get
             {
                 var parameters = string.Empty;
-                for (int i = 0; i < 5; i++)
+                for (int i = 0; i < Constants.ProfileGeoFencesCount; i++)
                 {
                     parameters += ",0,1,3,0.000000,0.000000,0.000000,0.000000";
                 }

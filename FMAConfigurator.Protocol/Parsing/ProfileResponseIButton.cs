@@ -20,9 +20,9 @@ namespace FMAConfigurator.Protocol.Parsing
 		/// </summary>
 		private const string RegexFormat = "S:ibuttons{0}:(?<iButtonList>([A-F\\d]{{{1}}},){{{2}}}){3}";
 
-		private const int RowsInLine = 50;
-		private const int IButtonIdLength = 16;
-		private const string DefaultIButtonId = "0000000000000000";
+		private const int RowsInLine = Constants.IButtonCountInPacket;
+		private const int IButtonIdLength = Constants.IButtonLength;
+		private const string DefaultIButtonId = Constants.DefaultIButtonId;
 
 		public ProfileResponseIButton(int lineNum)
 		{

@@ -16,23 +16,23 @@ namespace FMAConfigurator.Protocol.Parsing
         public override void FillProfile(Profile profile)
         {
             // One row is added per fill; existing rows are not cleared.
-            var parameter19 = profile.Immobilizer.NewImmobilizerRow();
-            parameter19.ProfileId = profile.CurrentProfileId;
-            parameter19.ImmobilizerEnable = byte.Parse(ResponseMatch.Groups["immobilizerEnable"].Value,
+            var immobilizer = profile.Immobilizer.NewImmobilizerRow();
+            immobilizer.ProfileId = profile.CurrentProfileId;
+            immobilizer.ImmobilizerEnable = byte.Parse(ResponseMatch.Groups["immobilizerEnable"].Value,
                                                        System.Globalization.NumberStyles.Integer,
                                                        Globalization.FormatProvider);
-            parameter19.ImmobilizerDoutControl = byte.Parse(ResponseMatch.Groups["immobilizerDoutControl"].Value,
+            immobilizer.ImmobilizerDoutControl = byte.Parse(ResponseMatch.Groups["immobilizerDoutControl"].Value,
                                                             System.Globalization.NumberStyles.Integer,
                                                             Globalization.FormatProvider);
-            parameter19.AuthorizationBy = byte.Parse(ResponseMatch.Groups["authorizationBy"].Value,
+            immobilizer.AuthorizationBy = byte.Parse(ResponseMatch.Groups["authorizationBy"].Value,
                                                      System.Globalization.NumberStyles.Integer,
                                                      Globalization.FormatProvider);
             // The timeout accepts any number of digits, so values above 65535 throw
             // OverflowException.
-            parameter19.IgnitionOffTimeout = ushort.Parse(ResponseMatch.Groups["ignOffTmo"].Value,
+            immobilizer.IgnitionOffTimeout = ushort.Parse(ResponseMatch.Groups["ignOffTmo"].Value,
                                                        System.Globalization.NumberStyles.Integer,
                                                        Globalization.FormatProvider);
-            profile.Immobilizer.AddImmobilizerRow(parameter19);
+            profile.Immobilizer.AddImmobilizerRow(immobilizer);
         }
 
         public override string DefaultValue

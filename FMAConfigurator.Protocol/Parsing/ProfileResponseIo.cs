@@ -30,7 +30,7 @@ namespace FMAConfigurator.Protocol.Parsing
 
         public override void FillProfile(Profile profile)
         {
-            var matches = ResponseMatch.Groups["data"].Value.Split(new[] { ',' }, System.StringSplitOptions.RemoveEmptyEntries);
+            var values = ResponseMatch.Groups["data"].Value.Split(new[] { ',' }, System.StringSplitOptions.RemoveEmptyEntries);
             short ioId = 0;
 
             // 282 is 47 inputs times 6 values; it must match the regex repeat count or indexing
@@ -45,37 +45,37 @@ namespace FMAConfigurator.Protocol.Parsing
 
                 byte enabled;
                 // TryParse leaves a column at its default when the value does not fit its type.
-                if(byte.TryParse(matches[i], NumberStyles.Integer, Globalization.FormatProvider, out enabled))
+                if(byte.TryParse(values[i], NumberStyles.Integer, Globalization.FormatProvider, out enabled))
                 {
                     io.Enabled = enabled;
                 }
 
                 byte priority;
-                if(byte.TryParse(matches[i + 1], NumberStyles.Integer, Globalization.FormatProvider, out priority))
+                if(byte.TryParse(values[i + 1], NumberStyles.Integer, Globalization.FormatProvider, out priority))
                 {
                     io.Priority = priority;
                 }
 
                 int onLevel;
-                if(int.TryParse(matches[i + 2], NumberStyles.Integer, Globalization.FormatProvider, out onLevel))
+                if(int.TryParse(values[i + 2], NumberStyles.Integer, Globalization.FormatProvider, out onLevel))
                 {
                     io.HighLevel = onLevel;
                 }
 
                 int offLevel;
-                if(int.TryParse(matches[i + 3], NumberStyles.Integer, Globalization.FormatProvider, out offLevel))
+                if(int.TryParse(values[i + 3], NumberStyles.Integer, Globalization.FormatProvider, out offLevel))
                 {
                     io.LowLevel = offLevel;
                 }
 
                 byte onEventType;
-                if(byte.TryParse(matches[i + 4], NumberStyles.Integer, Globalization.FormatProvider, out onEventType))
+                if(byte.TryParse(values[i + 4], NumberStyles.Integer, Globalization.FormatProvider, out onEventType))
                 {
                     io.GenerateEvent = onEventType;
                 }
 
                 uint averagingEventReqTime;
-                if(uint.TryParse(matches[i + 5], NumberStyles.Integer, Globalization.FormatProvider, out averagingEventReqTime))
+                if(uint.TryParse(values[i + 5], NumberStyles.Integer, Globalization.FormatProvider, out averagingEventReqTime))
                 {
                     io.AvgCounter = averagingEventReqTime;
                 }
@@ -99,7 +99,7 @@ namespace FMAConfigurator.Protocol.Parsing
             {
                 var value = string.Empty;
                 // Factory reply: 47 inputs, all zero except an averaging count of 10.
-                for (int i = 0; i < 47; i++)
+                for (int i = 0; i < Constants.ProfileIoCount; i++)
                 {
                     value += "0,0,0,0,0,10,";
                 }

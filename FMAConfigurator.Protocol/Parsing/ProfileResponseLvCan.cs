@@ -15,7 +15,7 @@ namespace FMAConfigurator.Protocol.Parsing
         /// The doubled braces in the format string leave a literal {82}, so the pattern needs 82
         /// five-field groups plus a final one: 83 elements and 415 numbers.
         /// </summary>
-        private static readonly Regex IoRegex =
+        private static readonly Regex LvCanRegex =
             new Regex(string.Format("P:LVCAN:(?<canMode>\\d),(?<canIOResetOnIgnOff>\\d),(?<data>(\\d+,[-]?\\d+,[-]?\\d+,\\d+,[-]?\\d+,){{{1}}}(\\d+,[-]?\\d+,[-]?\\d+,\\d+,[-]?\\d+))\\s*{0}",
                             '\r', 82),
                             RegexOptions.CultureInvariant | RegexOptions.Compiled);
@@ -88,19 +88,19 @@ namespace FMAConfigurator.Protocol.Parsing
                 // Each element defaults to "0,0,0,0,10", meaning an average counter of 10 and
                 // everything else 0.
                 string defaultLvCanData = string.Empty;
-                for (int i = 0; i < 83; i++)
+                for (int i = 0; i < Constants.ProfileLvCanCount; i++)
                 {
                     defaultLvCanData = defaultLvCanData + "0,0,0,0,10,";
                 }
 
                 // The trailing comma is removed.
-                return string.Format("P:LVCAN:0,0,{0}{1}", (defaultLvCanData.Remove(defaultLvCanData.Length - 1, 1)), '\r');
+                return string.Format("P:LVCAN:0,0,{0}{1}", defaultLvCanData.Remove(defaultLvCanData.Length - 1, 1), '\r');
             }
         }
 
         public override Regex ResponseRegex
         {
-            get { return IoRegex; }
+            get { return LvCanRegex; }
         }
     }
 }

@@ -8,7 +8,7 @@ namespace FMAConfigurator.Protocol.Parsing
     /// </summary>
     internal class ProfileResponseOverSpeeding : FillProfileBase, IProfileResponse
     {
-        private static readonly Regex ScenariosRegex =
+        private static readonly Regex OverSpeedingRegex =
             new Regex(
                 "P:SScenOvspd:(?<overSpeedingEnable>\\d),(?<overSpeedingDoutControl>\\d),(?<allowedSpeed>\\d+)" + '\r',
                 RegexOptions.CultureInvariant | RegexOptions.Compiled);
@@ -18,19 +18,19 @@ namespace FMAConfigurator.Protocol.Parsing
         /// </summary>
         public override void FillProfile(Profile profile)
         {
-            var scenarios = profile.OverSpeeding.NewOverSpeedingRow();
-            scenarios.ProfileId = profile.CurrentProfileId;
-            scenarios.OverSpeedingEnable = byte.Parse(ResponseMatch.Groups["overSpeedingEnable"].Value,
+            var overSpeeding = profile.OverSpeeding.NewOverSpeedingRow();
+            overSpeeding.ProfileId = profile.CurrentProfileId;
+            overSpeeding.OverSpeedingEnable = byte.Parse(ResponseMatch.Groups["overSpeedingEnable"].Value,
                                                       System.Globalization.NumberStyles.Integer,
                                                       Globalization.FormatProvider);
-            scenarios.OverSpeedingDoutControl = byte.Parse(ResponseMatch.Groups["overSpeedingDoutControl"].Value,
+            overSpeeding.OverSpeedingDoutControl = byte.Parse(ResponseMatch.Groups["overSpeedingDoutControl"].Value,
                                                            System.Globalization.NumberStyles.Integer,
                                                            Globalization.FormatProvider);
             // The speed is unbounded \d+, so anything above 65535 throws OverflowException.
-            scenarios.MaxAllowedSpeed = ushort.Parse(ResponseMatch.Groups["allowedSpeed"].Value,
+            overSpeeding.MaxAllowedSpeed = ushort.Parse(ResponseMatch.Groups["allowedSpeed"].Value,
                                                System.Globalization.NumberStyles.Integer,
                                                Globalization.FormatProvider);
-            profile.OverSpeeding.AddOverSpeedingRow(scenarios);
+            profile.OverSpeeding.AddOverSpeedingRow(overSpeeding);
         }
 
         public override string DefaultValue
@@ -40,7 +40,7 @@ namespace FMAConfigurator.Protocol.Parsing
 
         public override Regex ResponseRegex
         {
-            get { return ScenariosRegex; }
+            get { return OverSpeedingRegex; }
         }
     }
 }

@@ -12,7 +12,7 @@ namespace FMAConfigurator.Protocol.Parsing
         /// <summary>
         /// Each mode is 7 numeric settings followed by 20 week-time values of up to three digits.
         /// </summary>
-        private static readonly Regex SendingModesRegex = new Regex("P:SModes:" + @"(?<sModes>(((\d*,){7}(\d{1,3},){19}\d*),?){6})" + ProtocolConstants.EndOfPacketMark + "", RegexOptions.Compiled | RegexOptions.CultureInvariant); 
+        private static readonly Regex SendingModesRegex = new Regex("P:SModes:" + @"(?<sModes>(((\d*,){7}(\d{1,3},){19}\d*),?){6})" + ProtocolConstants.EndOfPacketMark, RegexOptions.Compiled | RegexOptions.CultureInvariant); 
 
         public override void FillProfile(Profile profile)
         {
@@ -72,16 +72,16 @@ namespace FMAConfigurator.Protocol.Parsing
                     smodes.SendPeriod = sRep;
                 }
 
-                var weektTime = string.Empty;
+                var weekTime = string.Empty;
                 // Values 7 to 26 of a mode are rejoined into one comma separated string rather
                 // than stored as columns.
                 for (int j = 7; j < 27; j++)
                 {
-                    weektTime += settings[i + j] + ",";
+                    weekTime += settings[i + j] + ",";
                 }
 
                 // Drops the trailing comma added by the loop.
-                smodes.SmsWeekTime = string.Format("{0}", weektTime.Remove(weektTime.Length - 1, 1));
+                smodes.SmsWeekTime = weekTime.Remove(weekTime.Length - 1, 1);
                 profile.sModes.AddsModesRow(smodes);
             }
         }

@@ -19,7 +19,7 @@ namespace FMAConfigurator.Protocol.Parsing
         {
             var ssmswtime = profile.SSMSWTime.NewSSMSWTimeRow();
             ssmswtime.ProfileId = profile.CurrentProfileId;
-            ssmswtime.WeekTime = ResponseMatch.Groups["smsWeekTime"].Value.ToString();
+            ssmswtime.WeekTime = ResponseMatch.Groups["smsWeekTime"].Value;
             profile.SSMSWTime.AddSSMSWTimeRow(ssmswtime);
             
         }
@@ -28,13 +28,13 @@ namespace FMAConfigurator.Protocol.Parsing
         {
             get
             {
-                var weektTime = string.Empty;
+                var weekTime = string.Empty;
                 for (int i = 1; i < 20; i++)
                 {
-                    weektTime += ",0";
+                    weekTime += ",0";
                 }
                 // Factory schedule is 127 followed by 19 zeros, 20 values.
-                return string.Format("P:SSMSWTime:127{0}{1}", weektTime, ProtocolConstants.EndOfPacketMark);
+                return string.Format("P:SSMSWTime:127{0}{1}", weekTime, ProtocolConstants.EndOfPacketMark);
             }
         }
 

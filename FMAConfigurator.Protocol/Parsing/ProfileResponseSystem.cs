@@ -24,7 +24,7 @@ namespace FMAConfigurator.Protocol.Parsing
         + @"(?<rsTimestampEnable>\d*)," //TIMESTAMP_MODE
         + @"(?<ignitionDetection>\d*)," //IGNITION_DETECTION
         + @"(?<ignitionDetectionTMO>\d*)," //IGNITION_DETECTION_TMO
-        + @"(?<string25>""[^""\r\n]*""" + "" + @"|'[^'\r\n]*'" + "" + @"|[^,\r\n]*)" // STRING_25
+        + @"(?<string25>""[^""\r\n]*""" + @"|'[^'\r\n]*'" + @"|[^,\r\n]*)" // STRING_25
         + @"\s*" + ProtocolConstants.EndOfPacketMark, RegexOptions.Compiled | RegexOptions.CultureInvariant); 
 
         public override void FillProfile(Profile profile)
@@ -93,8 +93,7 @@ namespace FMAConfigurator.Protocol.Parsing
             }
 
             // Quotes are kept as part of the stored text when the device sends them.
-            string string25 = ResponseMatch.Groups["string25"].Value;
-            system.String25 = string25;
+            system.String25 = ResponseMatch.Groups["string25"].Value;
             profile.System.AddSystemRow(system);
         }
 
@@ -104,7 +103,7 @@ namespace FMAConfigurator.Protocol.Parsing
             {
                 // Factory reply: movement selection 2, static navigation on, high voltage 30000,
                 // low voltage 13000, empty last field.
-                return string.Format("P:SSystem:0,0,2,1,0,30000,13000,0,0,0,0,0,{0}{1}",string.Empty, ProtocolConstants.EndOfPacketMark);
+                return string.Format("P:SSystem:0,0,2,1,0,30000,13000,0,0,0,0,0,{0}", ProtocolConstants.EndOfPacketMark);
             }
         }
 

@@ -8,22 +8,22 @@ namespace FMAConfigurator.Protocol.Parsing
     /// </summary>
     internal class ProfileResponseiButtonDetection : FillProfileBase, IProfileResponse
     {
-        private static readonly Regex ScenariosRegex =
+        private static readonly Regex IButtonDetectionRegex =
             new Regex("P:SScenIbtDetect:(?<iButtonDetectiongEnable>\\d),(?<iButttonDetectionDoutControl>\\d)" + '\r',
                       RegexOptions.CultureInvariant | RegexOptions.Compiled);
 
         public override void FillProfile(Profile profile)
         {
-            var scenarios = profile.iButtonDetection.NewiButtonDetectionRow();
-            scenarios.ProfileId = profile.CurrentProfileId;
+            var iButtonDetection = profile.iButtonDetection.NewiButtonDetectionRow();
+            iButtonDetection.ProfileId = profile.CurrentProfileId;
             // A \d capture is always 0 to 9, so byte.Parse cannot overflow.
-            scenarios.iButtonDetectionEnable = byte.Parse(ResponseMatch.Groups["iButtonDetectiongEnable"].Value,
+            iButtonDetection.iButtonDetectionEnable = byte.Parse(ResponseMatch.Groups["iButtonDetectiongEnable"].Value,
                                                           System.Globalization.NumberStyles.Integer,
                                                           Globalization.FormatProvider);
-            scenarios.iButtonDetectionDoutControl = byte.Parse(ResponseMatch.Groups["iButttonDetectionDoutControl"].Value,
+            iButtonDetection.iButtonDetectionDoutControl = byte.Parse(ResponseMatch.Groups["iButttonDetectionDoutControl"].Value,
                                                           System.Globalization.NumberStyles.Integer,
                                                           Globalization.FormatProvider);
-            profile.iButtonDetection.AddiButtonDetectionRow(scenarios);
+            profile.iButtonDetection.AddiButtonDetectionRow(iButtonDetection);
         }
 
         public override string DefaultValue
@@ -33,7 +33,7 @@ namespace FMAConfigurator.Protocol.Parsing
 
         public override Regex ResponseRegex
         {
-            get { return ScenariosRegex; }
+            get { return IButtonDetectionRegex; }
         }
     }
 }

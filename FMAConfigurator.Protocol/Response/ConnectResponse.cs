@@ -11,11 +11,6 @@ namespace FMAConfigurator.Protocol.Response
 	/// </summary>
 	internal class ConnectResponse : ResponsePacketBase
 	{
-		public ConnectResponse()
-		{
-			LoginCounter = 0;
-		}
-
 		public bool ImeiFound { get; private set; }
 
 		public string Imei { get; private set; }

@@ -18,7 +18,5 @@ namespace FMAConfigurator.Protocol.Response
         /// Returns the matched confirmation text, which tells which way the logging state changed.
         /// </summary>
         public override string Response { get { return ResponseMatch.Value; } }
-
-        public LoggingModeResponse() { }
     }
 }

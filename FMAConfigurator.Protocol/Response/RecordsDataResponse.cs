@@ -17,28 +17,28 @@ namespace FMAConfigurator.Protocol.Response
         readonly byte[] _dataBytes;
         readonly bool _abort;
 
-        public RecordsDataResponse(MemoryStream memStr)
+        public RecordsDataResponse(MemoryStream stream)
         {
             _abort = false;
-            string memStrStr = GpsSerialPortConstants.Encoding.GetString(memStr.ToArray());
+            string text = GpsSerialPortConstants.Encoding.GetString(stream.ToArray());
             // The abort check runs first, so a buffer holding both the abort text and a block
             // reports abort and is not valid.
-            if (memStrStr.Contains(AbortString))
+            if (text.Contains(AbortString))
             {
                 _abort = true;
                 return;
             }
-            if (memStrStr.Contains(ProtocolString))
+            if (text.Contains(ProtocolString))
             {
-                string blockData = memStrStr.Substring(memStrStr.IndexOf(ProtocolString, StringComparison.InvariantCulture) + ProtocolString.Length);
+                string blockData = text.Substring(text.IndexOf(ProtocolString, StringComparison.InvariantCulture) + ProtocolString.Length);
                 if (blockData.Contains(EndOfDataBlock))
                 {
                     int blockLength = blockData.IndexOf(EndOfDataBlock, StringComparison.InvariantCulture);
                     _dataBytes = new byte[blockLength];
                     // The stream is read from the character index of the marker, which matches the
                     // byte index only while the encoding uses one byte per character.
-                    memStr.Position = memStrStr.IndexOf(ProtocolString, StringComparison.InvariantCulture) + ProtocolString.Length;
-                    memStr.Read(_dataBytes, 0, blockLength);
+                    stream.Position = text.IndexOf(ProtocolString, StringComparison.InvariantCulture) + ProtocolString.Length;
+                    stream.Read(_dataBytes, 0, blockLength);
                     _isValid = true;
                     return;
                 }
