@@ -24,7 +24,7 @@ namespace FMAConfigurator
     /// </summary>
     public class MainForm : Form
     {
-        private readonly KeyValuePair<string, Func<ConfigurationPanelUserControl>>[] _pageTypes =
+        private readonly KeyValuePair<string, Func<ConfigurationPanelUserControl>>[] _pageFactories =
         {
             Page(Resources.Settings_SMS, () => new SmsUserControl()),
             Page(Resources.Settings_Scenarios, () => new ScenarioUserControl()),
@@ -69,7 +69,7 @@ namespace FMAConfigurator
             Controls.Add(status);
             MainMenuStrip = menu;
 
-            _pageListBox.Items.AddRange(_pageTypes.Select(x => (object)x.Key).ToArray());
+            _pageListBox.Items.AddRange(_pageFactories.Select(x => x.Key).ToArray());
             _pageListBox.SelectedIndexChanged += (s, e) => ShowPage((string)_pageListBox.SelectedItem);
             IoCalculator.Instance.RecordSizeChanged += OnRecordSizeChanged;
             GpsSerialPort.Instance.Connected += OnConnected;
@@ -107,7 +107,7 @@ namespace FMAConfigurator
             {
                 try
                 {
-                    var control = _pageTypes.Single(x => x.Key == title).Value();
+                    var control = _pageFactories.Single(x => x.Key == title).Value();
                     ConfigControlManager.Instance.Register(control);
                     if (GpsSerialPort.Instance.IsOpen)
                     {

@@ -36,9 +36,9 @@ namespace Jalterex.Configurator.Mapping
         public static DataSetCell Create<TDataRow>(Expression<Func<TDataSet, TypedTableBase<TDataRow>>> tableSelector,
             Expression<Func<TDataRow, object>> columnSelector, object[] keys) where TDataRow : DataRow
         {
-            var table = tableSelector.Compile();
+            var selectTable = tableSelector.Compile();
             var body = columnSelector.Body is UnaryExpression unary ? unary.Operand : columnSelector.Body;
-            return new DataSetCell<TDataSet>(x => table(x), ((MemberExpression)body).Member.Name, keys);
+            return new DataSetCell<TDataSet>(x => selectTable(x), ((MemberExpression)body).Member.Name, keys);
         }
 
         public override object GetValue(DataSet dataSet)

@@ -55,7 +55,7 @@ namespace FMAConfigurator.Tests.Common
         {
             var io = ElementOffsetCache.Build(10, new[] { new ElementOffsetCache.Range(300, 540), new ElementOffsetCache.Range(110, 170), new ElementOffsetCache.Range(720, 890) });
             var lvCan = ElementOffsetCache.Build(10, new[] { new ElementOffsetCache.Range(1000, 1830) });
-            var smsEvents = ElementOffsetCache.Build(1, new[] { new ElementOffsetCache.Range(0x64, 0x95), new ElementOffsetCache.Range(0xfa, 0x105), new ElementOffsetCache.Range(210, 0xf9), new ElementOffsetCache.Range(0x106, 0x131) });
+            var smsEvents = ElementOffsetCache.Build(1, new[] { new ElementOffsetCache.Range(100, 149), new ElementOffsetCache.Range(250, 261), new ElementOffsetCache.Range(210, 249), new ElementOffsetCache.Range(262, 305) });
 
             Assert.Equal(new[] { 300, 110, 880 }, new[] { io.GetOffset(0), io.GetOffset(24), io.GetOffset(46) });
             Assert.Throws<ArgumentOutOfRangeException>(() => io.GetOffset(47));

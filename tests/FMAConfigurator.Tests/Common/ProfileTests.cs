@@ -35,7 +35,7 @@ namespace FMAConfigurator.Tests.Common
             Assert.Equal("apn.example", ParameterMappingTests.Cell(ParameterScope.Profile, 242).GetValue(profile));
             Assert.Equal((ushort)12050, ParameterMappingTests.Cell(ParameterScope.Profile, 246).GetValue(profile));
             ParameterMappingTests.Cell(ParameterScope.Profile, 246).SetValue(profile, "8080");
-            ParameterMappingTests.Cell(ParameterScope.Profile, 0x294).SetValue(profile, "9");
+            ParameterMappingTests.Cell(ParameterScope.Profile, 660).SetValue(profile, "9");
             Assert.Equal((ushort)8080, profile.GPRS[0].TargetServerPort);
             Assert.Equal((byte)9, profile.RS232Settings[0].Mode);
         }

@@ -21,7 +21,7 @@ namespace FMAConfigurator.Tests.Configuration
                 IoCalculator.Instance.Update(profile);
                 profile.IO[(int)IoType.Ain1].Enabled = 1;     // 2 bytes
                 profile.IO[(int)IoType.ButtonId].Enabled = 1; // 8 bytes
-                profile.IO[(int)IoType.Ain2].Priority = 2;    // not enabled
+                profile.IO[(int)IoType.Ain2].Priority = (byte)IoPriority.Panic;    // not enabled
                 profile.LvCan[0].Priority = (byte)IoLVCANPriority.Low; // vehicle speed, 1 byte
                 IoCalculator.Instance.Update(profile);
                 IoCalculator.Instance.Update(null);

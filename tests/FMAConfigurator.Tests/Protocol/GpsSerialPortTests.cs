@@ -101,7 +101,7 @@ namespace FMAConfigurator.Tests.Protocol
                 {
                     var stream = client.GetStream();
                     var reader = new System.IO.StreamReader(stream);
-                    System.Action<string> write = x => { var b = System.Text.Encoding.ASCII.GetBytes(x); stream.Write(b, 0, b.Length); stream.Flush(); };
+                    Action<string> write = x => { var bytes = System.Text.Encoding.ASCII.GetBytes(x); stream.Write(bytes, 0, bytes.Length); stream.Flush(); };
                     reader.ReadLine();
                     write("[CONF.SECURITY]->352094080000123,01.12.05,5f3a9c,10\r");
                     reader.ReadLine();
