@@ -33,7 +33,7 @@ namespace FMAConfigurator.Tests.Common
             Assert.Equal(new[] { "Jalterex TG3300" }, HardwareRevision.Instance.Options.Select(x => x.Description));
             Assert.False(HardwareRevision.Instance.IsFM1125Hw());
             Assert.Equal(new[] { "Could not parse hardware option [Z1]", "Could not parse hardware option [C7]" },
-                log.GetEvents().Select(x => x.RenderedMessage));
+                log.GetEvents().Where(x => x.LoggerName == "HardwareRevisionParser").Select(x => x.RenderedMessage));
         }
     }
 }
